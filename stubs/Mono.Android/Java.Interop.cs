@@ -33,7 +33,7 @@ namespace Java.Interop {
 		static readonly object gate = new object ();
 		static readonly Dictionary<IntPtr, object> objects = new Dictionary<IntPtr, object> ();
 		static readonly Dictionary<object, IntPtr> handles = new Dictionary<object, IntPtr> (ReferenceEqualityComparer.Instance);
-		static readonly Dictionary<object, IJavaObject> wrappers = new Dictionary<object, IJavaObject> (ReferenceEqualityComparer.Instance);
+		static readonly Dictionary<object, List<IJavaObject>> wrappers = new Dictionary<object, List<IJavaObject>> (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<string, Type> types = new Dictionary<string, Type> { ["java/lang/Object"] = typeof (object), ["java/lang/Enum"] = typeof (JavaEnum) };
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<(IntPtr, string, string, bool), IntPtr> members = new Dictionary<(IntPtr, string, string, bool), IntPtr> ();
@@ -100,8 +100,8 @@ namespace Java.Interop {
 				if (o == peer) {
 					objects.Remove (peer.Handle);
 					handles.Remove (o);
-				} else if (wrappers.TryGetValue (o, out var w) && w == peer)
-					wrappers.Remove (o);
+				} else if (wrappers.TryGetValue (o, out var list))
+					list.Remove (peer);
 			}
 		}
 
@@ -111,13 +111,16 @@ namespace Java.Interop {
 			if (target == null || target is IJavaObject)
 				return (IJavaObject) target;
 			lock (gate) {
-				if (wrappers.TryGetValue (target, out var w) && type.IsInstanceOfType (w))
-					return w;
+				if (wrappers.TryGetValue (target, out var list) && list.Find (type.IsInstanceOfType) is IJavaObject cached)
+					return cached;
 			}
 			Type impl = type.IsAbstract || type.IsInterface ? type.Assembly.GetType (type.FullName + "Invoker", true) : type;
 			var wrapper = (IJavaObject) Activator.CreateInstance (impl, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
-			lock (gate)
-				wrappers [target] = wrapper;
+			lock (gate) {
+				if (!wrappers.TryGetValue (target, out var list))
+					wrappers [target] = list = new List<IJavaObject> ();
+				list.Add (wrapper);
+			}
 			return wrapper;
 		}
 
@@ -204,7 +207,7 @@ namespace Java.Interop {
 				?? throw new MissingMethodException ($"{peer.GetType ().Name} has no [Register (\"{name}\", \"{signature}\")]");
 			string[] connector = reg.Connector.Split (':');
 			if (connector.Length > 1)
-				owner = Type.GetType (connector [1].Trim (), true);
+				owner = Type.GetType (connector [1].Trim ().Replace ('/', '+'), true);
 			var handler = owner.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)
 				?? throw new MissingMethodException ($"{owner.Name}.{connector [0]}");
 			var dlg = (Delegate) handler.Invoke (null, null);
@@ -225,7 +228,7 @@ namespace Java.Interop {
 					jni [i + 2] = args [i];
 			}
 			try {
-				object ret = Unwrap (() => dlg.DynamicInvoke (jni));
+				object ret = Unwrap (() => dlg.DynamicInvoke (Coerce (dlg.Method.GetParameters (), jni)));
 				char kind = signature [signature.IndexOf (')') + 1];
 				return kind == 'L' || kind == '[' ? GetJavaObject ((IntPtr) ret) : ret;
 			} finally {

@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 namespace Com.Talvavel.Rfidapi
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']"
-	[global::Android.Runtime.Register ("com/talvavel/rfidapi/RfidManagerAPI", DoNotGenerateAcw=true)]
 	public partial class RfidManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 #pragma warning disable 0169
 		/// <summary>

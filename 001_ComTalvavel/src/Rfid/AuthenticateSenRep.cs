@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Talvavel.Rfid {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='AuthenticateSenRep']"
+	[global::Android.Runtime.Register ("com/talvavel/rfid/AuthenticateSenRep", DoNotGenerateAcw=true)]
+	public sealed partial class AuthenticateSenRep : global::Java.Lang.Enum {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/talvavel/rfid/AuthenticateSenRep", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (AuthenticateSenRep); }
+		}
+
+		internal AuthenticateSenRep (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
