@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Rfidapi {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']"
 	public partial class RfidManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
