@@ -16,12 +16,12 @@ Console.WriteLine ($"SetTxPower(25): {rfid.SetTxPower (25)}");
 rfid.SetOnDataListener (new Listener ());
 
 Console.WriteLine ("Inventory:");
-int inv = rfid.RFIDDirectStartInventoryRound (Java<InventoryType> (Handheld.Reader.Rfid.InventoryType.MULTI_TAG), 1);
+int inv = rfid.RFIDDirectStartInventoryRound (FromJava<InventoryType> (Handheld.Reader.Rfid.InventoryType.MULTI_TAG), 1);
 Console.WriteLine ($"RFIDDirectStartInventoryRound: {inv}");
 
 Console.WriteLine ($"Read the TID memory of {codes [0]}:");
 byte[] epc = System.Text.Encoding.ASCII.GetBytes (codes [0]);
-int read = rfid.RFIDDirectReadTagByEPC (new byte [4], epc, Java<RFIDMemoryBank> (Handheld.Reader.Rfid.RFIDMemoryBank.TID), 0, 6, 3);
+int read = rfid.RFIDDirectReadTagByEPC (new byte [4], epc, FromJava<RFIDMemoryBank> (Handheld.Reader.Rfid.RFIDMemoryBank.TID), 0, 6, 3);
 Console.WriteLine ($"RFIDDirectReadTagByEPC: {read}");
 
 int bad = rfid.SetTxPower (99);
@@ -29,7 +29,7 @@ Console.WriteLine ($"SetTxPower(99): {bad} (S_OK is {ClResult.SOk.Ordinal ()}), 
 rfid.Release ();
 
 // A Java-side value (an enum constant) as the binding sees it.
-static T Java<T> (object javaSide) where T : Java.Lang.Object =>
+static T FromJava<T> (object javaSide) where T : Java.Lang.Object =>
 	Java.Lang.Object.GetObject<T> (JavaVM.NewLocalRef (javaSide), JniHandleOwnership.DoNotTransfer);
 
 class Listener : Java.Lang.Object, RfidManager.IOnDataListener

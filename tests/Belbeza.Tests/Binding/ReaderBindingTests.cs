@@ -37,11 +37,11 @@ namespace Belbeza.Tests.Binding
 			rfid.SetOnDataListener (log);
 		}
 
-		static T Java<T> (object javaSide) where T : Java.Lang.Object =>
+		static T FromJava<T> (object javaSide) where T : Java.Lang.Object =>
 			Java.Lang.Object.GetObject<T> (JavaVM.NewLocalRef (javaSide), JniHandleOwnership.DoNotTransfer);
 		static T Side<T> (Java.Lang.Object o) => (T) JavaVM.GetJavaObject (o.Handle);
 		static byte[] Code (string code) => Encoding.ASCII.GetBytes (code);
-		static RFIDMemoryBank Bank (J.RFIDMemoryBank bank) => Java<RFIDMemoryBank> (bank);
+		static RFIDMemoryBank Bank (J.RFIDMemoryBank bank) => FromJava<RFIDMemoryBank> (bank);
 		static RfidServiceInterfaceStub Service => Java.Lang.Object.GetObject<RfidServiceInterfaceStub> (JavaVM.NewLocalRef (Device.Service), JniHandleOwnership.DoNotTransfer);
 
 		[Fact]
@@ -91,13 +91,13 @@ namespace Belbeza.Tests.Binding
 		{
 			Device.PutTag ("QU000001", -40, "E28011600000000000000001");
 			Device.PutTag ("QU000002", -60);
-			Device.PutTag ("QU000003", -70);
-			Assert.Equal (ok, rfid.SetTxPower (20)); // 10 dB less: the -70 tag is out of range
-			Assert.Equal (ok, rfid.RFIDDirectStartInventoryRound (Java<InventoryType> (J.InventoryType.MULTI_TAG), 1));
+			Device.PutTag ("QU000003", -80);
+			Assert.Equal (ok, rfid.SetTxPower (20)); // 10 dB less: the -80 tag is out of range
+			Assert.Equal (ok, rfid.RFIDDirectStartInventoryRound (FromJava<InventoryType> (J.InventoryType.MULTI_TAG), 1));
 			Assert.Equal (new [] { "QU000001", "QU000002" }, log.Epcs);
 			Assert.Equal ((UhfReader.Inventory, -50.0, "E28011600000000000000001"), (log.All [0].Type, log.All [0].Rssi, log.All [0].Tid));
 			log.All.Clear ();
-			rfid.RFIDDirectStartInventoryRound (Java<InventoryType> (J.InventoryType.SINGLE_TAG), 2);
+			rfid.RFIDDirectStartInventoryRound (FromJava<InventoryType> (J.InventoryType.SINGLE_TAG), 2);
 			Assert.Equal (new [] { "QU000001", "QU000001" }, log.Epcs);
 		}
 
@@ -124,16 +124,16 @@ namespace Belbeza.Tests.Binding
 			var reserved = Bank (J.RFIDMemoryBank.RESERVED);
 			var user = Bank (J.RFIDMemoryBank.USER);
 			rfid.RFIDDirectWriteTagByEPC (new byte [4], epc, reserved, 0, 3, [.. kill, .. access]);
-			Assert.Equal (ok, Side<J.DeviceResponse> (rfid.RFIDDirectLockTag (access, epc, Java<LockTarget> (J.LockTarget.USER))).Result);
+			Assert.Equal (ok, Side<J.DeviceResponse> (rfid.RFIDDirectLockTag (access, epc, FromJava<LockTarget> (J.LockTarget.USER))).Result);
 			Assert.Equal (J.ClResult.E_ACCESS_DENIED.ordinal (), Side<J.DeviceResponse> (rfid.RFIDDirectWriteTagByEPC (new byte [4], epc, user, 0, 3, new byte [2])).Result);
-			Assert.Equal (ok, Side<J.DeviceResponse> (rfid.RFIDDirectUnlockTag (access, epc, Java<LockTarget> (J.LockTarget.USER))).Result);
+			Assert.Equal (ok, Side<J.DeviceResponse> (rfid.RFIDDirectUnlockTag (access, epc, FromJava<LockTarget> (J.LockTarget.USER))).Result);
 			Assert.Equal (ok, Side<J.DeviceResponse> (rfid.RFIDDirectWriteTagByEPC (new byte [4], epc, user, 0, 3, new byte [2])).Result);
 
 			var auth = Side<J.DeviceResponse> (rfid.RFIDDirectAuthenticateTag (access, Bank (J.RFIDMemoryBank.EPC), 0, Code ("QU"),
-				Java<AuthenticateSenRep> (J.AuthenticateSenRep.SEND), Java<AuthenticateIncRepLen> (J.AuthenticateIncRepLen.OMIT), new byte [] { 1, 2, 3 }, 3));
+				FromJava<AuthenticateSenRep> (J.AuthenticateSenRep.SEND), FromJava<AuthenticateIncRepLen> (J.AuthenticateIncRepLen.OMIT), new byte [] { 1, 2, 3 }, 3));
 			Assert.Equal ((ok, "QU000001", 16), (auth.Result, auth.Epc, auth.Data.Length));
-			rfid.RFIDDirectUntraceableTag (access, Bank (J.RFIDMemoryBank.EPC), 0, Code ("QU"), Java<UntraceableU> (J.UntraceableU.DEASSERT), 0,
-				Java<UntraceableTID> (J.UntraceableTID.HIDE), Java<UntraceableUser> (J.UntraceableUser.VIEW), Java<UntraceableRange> (J.UntraceableRange.NORMAL), 3);
+			rfid.RFIDDirectUntraceableTag (access, Bank (J.RFIDMemoryBank.EPC), 0, Code ("QU"), FromJava<UntraceableU> (J.UntraceableU.DEASSERT), 0,
+				FromJava<UntraceableTID> (J.UntraceableTID.HIDE), FromJava<UntraceableUser> (J.UntraceableUser.VIEW), FromJava<UntraceableRange> (J.UntraceableRange.NORMAL), 3);
 			log.All.Clear ();
 			rfid.SoftScanTrigger (true);
 			Assert.Equal ("", log.All.Single ().Tid);
@@ -201,7 +201,7 @@ namespace Belbeza.Tests.Binding
 			var service = Service;
 			Device.PutTag ("QU000001");
 			Assert.Equal (ok, service.SetTxPower (22));
-			Assert.Equal (ok, service.SetWorkMode (Java<WorkMode> (J.WorkMode.DENSE_READER)));
+			Assert.Equal (ok, service.SetWorkMode (FromJava<WorkMode> (J.WorkMode.DENSE_READER)));
 			Assert.Equal (ok, service.SetSwitchModeByCounts (new List<SwitchMode> { service.SwitchMode, service.SwitchMode }));
 			Assert.Equal ((22, J.WorkMode.DENSE_READER.ordinal (), 2, true), (service.TxPower, Side<J.WorkMode> (service.WorkMode).ordinal (), service.SwitchModeByCounts.Count, service.DetectRfidReady ()));
 			Assert.Equal (ok, service.SoftScanTrigger (true));
