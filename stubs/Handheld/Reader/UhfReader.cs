@@ -75,8 +75,8 @@ namespace Handheld.Reader
 		static DeviceState S => Device.State;
 		static Settings C => Device.State.Set;
 
-		protected static int Ok () => ClResult.S_OK.ordinal ();
-		protected static int Fail (ClResult r, string message) { S.LastError = message; return r.ordinal (); }
+		static int Ok () => ClResult.S_OK.ordinal ();
+		static int Fail (ClResult r, string message) { S.LastError = message; return r.ordinal (); }
 		static int Bad (string message) => Fail (ClResult.E_INVALID_PARAMETER, message);
 		static int Check (bool ok, string message, Action set) { if (!ok) return Bad (message); set (); return Ok (); }
 		static bool In (int v, int min, int max) => v >= min && v <= max;
@@ -117,8 +117,6 @@ namespace Handheld.Reader
 			return run ();
 		}
 		static int OnTag (byte[] id, RFIDMemoryBank bank, Func<Tag, int> run) => Radio (() => {
-			if (bank == null)
-				return Bad ("No memory bank");
 			var t = Find (id, bank);
 			return t == null ? Fail (ClResult.E_TAG_NOT_FOUND, "Tag not in field") : run (t);
 		});
