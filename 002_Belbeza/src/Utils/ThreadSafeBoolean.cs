@@ -1,0 +1,22 @@
+namespace Belbeza.Utils
+{
+    public class ThreadSafeBoolean
+    {
+        private volatile bool value;
+
+        public ThreadSafeBoolean(bool value)
+        {
+            this.value = value;
+        }
+
+        public bool IsTrue()
+        {
+            return value;
+        }
+
+        public void SetTrue(bool value)
+        {
+            this.value = value;
+        }
+    }
+}

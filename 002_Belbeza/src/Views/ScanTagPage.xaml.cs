@@ -1,0 +1,9 @@
+namespace Belbeza.Views
+{
+    public partial class ScanTagPage : ContentPage
+    {
+        public static void showTagsReadCounter(string message)
+        {
+        }
+    }
+}
