@@ -83,6 +83,7 @@ namespace Belbeza.Utils
             {
                 defaultRfidTagPrefix = tempDenamic;
             }
+            rfidPrefixList.ForEach(p => p.IsDefault = p == defaultRfidTagPrefix);
 
             // When neither source gives a default, the stored code is left as it was.
             if (defaultRfidTagPrefix != null)
@@ -94,9 +95,8 @@ namespace Belbeza.Utils
 
         public static void changeDefaultPrefix(RfidTagPrefix p)
         {
-            // Only the reference and the preference change. IsDefault flags in the list stay as
-            // loaded.
             defaultRfidTagPrefix = p;
+            rfidPrefixList.ForEach(e => e.IsDefault = e == p);
             Preferences.Default.Set("defaultTagPrefixCode", defaultRfidTagPrefix.Code);
         }
 
@@ -148,8 +148,7 @@ namespace Belbeza.Utils
         }
 
         /// <summary>
-        /// Returns the first entry flagged default, or -1. Two entries can be flagged when the
-        /// saved default differs from the server's. Requires the list to be loaded.
+        /// Returns the entry flagged default, or -1. Requires the list to be loaded.
         /// </summary>
         public static int getIndexOfDefaultPrefix()
         {

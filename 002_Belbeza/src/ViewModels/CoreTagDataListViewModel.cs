@@ -123,6 +123,8 @@ namespace Belbeza.ViewModels
                 // clear data in memory
                 tagDataList.Clear();
                 totalActiveTags = 0;
+                totalCoreTagsDisplayed = 0;
+                totalExtraCoreTagRequested = 0;
             }
         }
 
@@ -418,7 +420,7 @@ namespace Belbeza.ViewModels
         {
             foreach (CoreTagData tag in tagDataList)
             {
-                if (tag.ScanCode.Equals(scanCode))
+                if (tag.ScanCode.Equals(scanCode) && 3 != tag.CoreStatus)
                 {
                     return tag;
                 }
