@@ -13,7 +13,7 @@ namespace Belbeza.Repositories
     {
         public static string hardwareId = "TEST";
         public static string databaseId = "QU";
-        private const string loginBaseUrl = "https://api.example/v1/";
+        private static string loginBaseUrl => Environment.GetEnvironmentVariable("BELBEZA_LOGIN_URL") ?? "https://api.example/v1/";
         private static HttpClient? authHttpClient = null;  // used for login only
         private static HttpClient? apiHttpClient = null;      // used for api
  
@@ -217,8 +217,9 @@ namespace Belbeza.Repositories
         }
 
         /// <summary>
-        /// Only builds the list of tags to re-check and sends nothing. Returns an empty array when
-        /// no tag qualifies.
+        /// Sends the tags due for a re-check to the core line server, through the auth client as
+        /// the queue is sent, and returns the answer's list of cored tags, or an error string.
+        /// Sends nothing and returns an empty array when no tag qualifies.
         /// </summary>
         public static Object retrieveTagStatusFromCoreLineServer(List<CoreTagData> tagList)
         {
@@ -240,7 +241,20 @@ namespace Belbeza.Repositories
                 }
             }
 
-            return reqList;
+            if (reqList.Count == 0)
+            {
+                return reqList;
+            }
+
+            JObject jsonObject = new JObject();
+            jsonObject.Add("list", reqList);
+
+            var obj = sendAuthenticatedRequestBlockThread("Bale/GetRFIDTagStatus", jsonObject, true);
+            if (obj is JObject)
+            {
+                return (JArray?)(obj as JObject)["list"];
+            }
+            return obj;
         }
 
 
