@@ -87,6 +87,15 @@ namespace Belbeza.Views
 
         private void OnScrolled(object sender, ItemsViewScrolledEventArgs e)
         {
+            // pulling down at the top shows more cored tags, while the last request was filled
+            if (e.VerticalDelta < 0 && e.FirstVisibleItemIndex == 0
+                && viewModel.totalCoreTagsDisplayed == CoreTagFilterPage.minimumCoreTags + viewModel.totalExtraCoreTagRequested)
+            {
+                viewModel.totalExtraCoreTagRequested += 10;
+                viewModel.generateDisplayTagDataList();
+                refreshListView();
+                return;
+            }
             viewDir.listViewScrolled(e.FirstVisibleItemIndex, e.LastVisibleItemIndex, e.VerticalDelta);
         }
 
