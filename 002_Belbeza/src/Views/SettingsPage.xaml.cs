@@ -55,10 +55,13 @@ namespace Belbeza.Views
                 return;
             }
             RfidTagPrefix.changeDefaultPrefix((RfidTagPrefix)prefixPicker.SelectedItem);
-            // the texts show which entry is the default
-            loading = true;
-            showPrefixList();
-            loading = false;
+            // the texts show which entry is the default; refilled once the picker is done
+            Dispatcher.Dispatch(() =>
+            {
+                loading = true;
+                showPrefixList();
+                loading = false;
+            });
         }
 
         private void OnReaderPicked(object sender, EventArgs e)

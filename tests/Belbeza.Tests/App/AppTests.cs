@@ -22,6 +22,12 @@ namespace Belbeza.Tests.App
             TagDatabase.init();
             CoreTagDataDb.deleteAllTags();
             ScanTagDataDb.deleteAllTags();
+            ResetFilters();
+        }
+
+        // the filters live in statics, as long as the app runs
+        public static void ResetFilters()
+        {
             CoreTagFilterPage.tagIdPattern = "";
             CoreTagFilterPage.prefixCode = "";
             CoreTagFilterPage.autoQueueMode = false;
