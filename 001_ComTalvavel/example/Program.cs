@@ -4,6 +4,7 @@ using Android.Runtime;
 using Com.Talvavel.Rfid;
 using Com.Talvavel.Rfidapi;
 using Handheld.Reader;
+using Device = Handheld.Reader.Device; // not MAUI's (implicit usings)
 using Java.Interop;
 
 Device.Install ();

@@ -1,6 +1,7 @@
 // Stand-in for the reader SDK's AIDL default implementation (com/talvavel/rfidbaseclass/IRfidServiceInterface$Default):
 // as Java's generated Default, every call does nothing and returns 0, false or null.
 using Handheld.Reader.Rfid;
+using DeviceInfo = Handheld.Reader.Rfid.DeviceInfo; // not MAUI's (implicit usings)
 
 namespace Handheld.Reader
 {

@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using Java.Interop;
 using Handheld.Reader.Rfid;
+using DeviceInfo = Handheld.Reader.Rfid.DeviceInfo; // not MAUI's (implicit usings)
 
 namespace Handheld.Reader
 {

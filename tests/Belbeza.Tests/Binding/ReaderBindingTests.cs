@@ -4,6 +4,7 @@ using Com.Talvavel.Rfid;
 using Com.Talvavel.Rfidapi;
 using Com.Talvavel.Rfidbaseclass;
 using Handheld.Reader;
+using Device = Handheld.Reader.Device; // not MAUI's (implicit usings)
 using Java.Interop;
 using Xunit;
 using J = Handheld.Reader.Rfid;
