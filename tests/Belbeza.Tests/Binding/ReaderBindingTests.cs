@@ -11,8 +11,8 @@ using J = Handheld.Reader.Rfid;
 
 namespace Belbeza.Tests.Binding
 {
-	// Tests that use the Handheld's reader share its static state: they join this collection.
-	[CollectionDefinition ("Handheld reader")]
+	// Tests that use the Handheld's reader share its static state: they join this collection, which runs alone.
+	[CollectionDefinition ("Handheld reader", DisableParallelization = true)]
 	public class HandheldReaderCollection { }
 
 	public class OnDataLog : Java.Lang.Object, RfidManager.IOnDataListener
