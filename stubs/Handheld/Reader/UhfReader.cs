@@ -19,7 +19,6 @@ namespace Handheld.Reader
 		public HashSet<int> Locked = new HashSet<int> (), PermaLocked = new HashSet<int> (); // LockTarget ordinals
 		public bool HideTid, HideUser, Reduced, Led;
 		public int EpcWords = -1;      // words of EPC shown (untraceable); -1: all
-		public string StoredResponse;  // authenticate with SenRep STORE
 		public int LogDelay, LogInterval, LogCount, LogFrozen = -1;
 		public Stopwatch LogClock;
 
@@ -262,10 +261,7 @@ namespace Handheld.Reader
 				if (increplen == AuthenticateIncRepLen.INCLUDE)
 					reply = "0040" + reply;
 				Report (Authenticate, Ok (), t, reply);
-				if (senrep == AuthenticateSenRep.SEND)
-					return reply;
-				t.StoredResponse = reply;
-				return "";
+				return senrep == AuthenticateSenRep.SEND ? reply : ""; // STORE: the tag keeps its reply
 			});
 		public DeviceResponse RFIDDirectUntraceableTag (byte[] password, RFIDMemoryBank bank, int start, byte[] filterdata, UntraceableU u, int untraceable_epc, UntraceableTID tid, UntraceableUser user, UntraceableRange range, int retry) =>
 			u == null || tid == null || user == null || range == null || untraceable_epc < 0 ? Response (Bad ("Bad untraceable arguments"), null)
