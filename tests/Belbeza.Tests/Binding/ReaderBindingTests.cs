@@ -4,14 +4,15 @@ using Com.Talvavel.Rfid;
 using Com.Talvavel.Rfidapi;
 using Com.Talvavel.Rfidbaseclass;
 using Handheld.Reader;
+using Device = Handheld.Reader.Device; // not MAUI's (implicit usings)
 using Java.Interop;
 using Xunit;
 using J = Handheld.Reader.Rfid;
 
 namespace Belbeza.Tests.Binding
 {
-	// Tests that use the Handheld's reader share its static state: they join this collection.
-	[CollectionDefinition ("Handheld reader")]
+	// Tests that use the Handheld's reader share its static state: they join this collection, which runs alone.
+	[CollectionDefinition ("Handheld reader", DisableParallelization = true)]
 	public class HandheldReaderCollection { }
 
 	public class OnDataLog : Java.Lang.Object, RfidManager.IOnDataListener
