@@ -311,7 +311,10 @@ namespace Belbeza.Repositories
                     return "request " + apiUrl + " with error : " + statusCode.ToString();
                 }
 
-                return JObject.Parse(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
+                // Timestamps stay the strings the server sent (JObject.Parse would turn them into dates).
+                var reader = new Newtonsoft.Json.JsonTextReader(new StringReader(response.Content.ReadAsStringAsync().GetAwaiter().GetResult()));
+                reader.DateParseHandling = Newtonsoft.Json.DateParseHandling.None;
+                return JObject.Load(reader);
             }
             catch (Exception ex)
             {

@@ -12,8 +12,7 @@ namespace Belbeza.Tests
         private static string loginUrl;
 
         /// <summary>
-        /// Starts the server (queued tags cored after BELBEZA_CORE_SECONDS, 1 unless set), points the app at it
-        /// through BELBEZA_LOGIN_URL and returns the login base URL.
+        /// Starts the server, points the app at it through BELBEZA_LOGIN_URL and returns the login base URL.
         /// </summary>
         public static string Start()
         {
@@ -29,10 +28,6 @@ namespace Belbeza.Tests
                 string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
                 probe.Stop();
 
-                if (Environment.GetEnvironmentVariable("BELBEZA_CORE_SECONDS") == null)
-                {
-                    Environment.SetEnvironmentVariable("BELBEZA_CORE_SECONDS", "1");
-                }
                 var main = System.Reflection.Assembly.Load("BelbezaServer").EntryPoint;
                 new Thread(() => main.Invoke(null, new object[] { new[] { "--urls", url, "--Logging:LogLevel:Default", "Warning" } })) { IsBackground = true }.Start();
 
