@@ -47,8 +47,6 @@ namespace Microsoft.Maui
 		[UnsafeAccessor(UnsafeAccessorKind.Method, Name = "set_IsPlatformEnabled")]
 		static extern void SetPlatformEnabled(Controls.VisualElement element, bool value);
 
-		public IWindow Window { get; private set; }
-
 		protected override void OnCreate(Android.OS.Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
@@ -60,7 +58,6 @@ namespace Microsoft.Maui
 			window.Handler = new ScreenWindow();
 			window.Handler.SetMauiContext(context);
 			Subscribe(AlertManager(window));
-			Window = window;
 		}
 
 		class ScreenWindow : ElementHandler<IWindow, object>
