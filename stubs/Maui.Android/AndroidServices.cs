@@ -25,21 +25,20 @@ namespace Microsoft.Maui
 		[UnsafeAccessor(UnsafeAccessorKind.StaticMethod, Name = "SetCustomImplementation")]
 		static extern void SetMainThread([UnsafeAccessorType("Microsoft.Maui.ApplicationModel.MainThread" + Essentials)] object _, Func<bool> isMainThread, Action<Action> invoke);
 
-		static MainLooper looper;
+		static readonly MainLooper looper = new MainLooper();
 
 		// The alerts the app's pages showed ("title: message"), oldest first; the launcher prints and clears them.
 		public static List<string> Alerts { get; } = new List<string>();
 
-		// The calling thread becomes the main thread; call again from another thread to move it (tests).
+		// The calling thread becomes the main thread. Each call is a fresh start (tests): the main queue is emptied.
 		public static void Install(string filesDir)
 		{
 			Directory.CreateDirectory(filesDir);
 			SetPreferences(null, new FilePreferences(filesDir));
 			SetConnectivity(null, new OnlineConnectivity());
 			SetFileSystem(null, new AppFileSystem(filesDir));
-			looper = new MainLooper(Thread.CurrentThread);
+			looper.Start(Thread.CurrentThread);
 			SetMainThread(null, () => !looper.IsDispatchRequired, a => looper.Dispatch(a));
-			DispatcherProvider.SetCurrent(null);
 			DispatcherProvider.SetCurrent(looper);
 			SynchronizationContext.SetSynchronizationContext(looper.Context);
 		}
@@ -144,14 +143,21 @@ namespace Microsoft.Maui
 	// The main looper: one queue of work for the main thread, run when the main thread calls RunPending.
 	class MainLooper : IDispatcher, IDispatcherProvider
 	{
-		readonly Thread main;
 		readonly Queue<Action> queue = new Queue<Action>();
 		int asyncOperations;
+		Thread main;
 
-		public MainLooper(Thread main)
+		public MainLooper() => Context = new LooperContext(this);
+
+		// A fresh start: nothing queued, nothing pending.
+		public void Start(Thread mainThread)
 		{
-			this.main = main;
-			Context = new LooperContext(this);
+			lock (queue)
+			{
+				main = mainThread;
+				queue.Clear();
+				asyncOperations = 0;
+			}
 		}
 
 		public SynchronizationContext Context { get; }
@@ -189,7 +195,7 @@ namespace Microsoft.Maui
 				{
 					while (queue.Count == 0)
 					{
-						if (asyncOperations == 0)
+						if (asyncOperations <= 0)
 							return;
 						Monitor.Wait(queue);
 					}
