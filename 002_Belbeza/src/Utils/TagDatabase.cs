@@ -7,11 +7,12 @@ namespace Belbeza.Utils
     {
         public static SQLiteConnection dbConnection;
 
-        // opens the app's database file and creates the tables it lacks
+        // opens the app's database file and creates the tables it lacks; the fetchers' threads share the connection
         public static void init()
         {
             dbConnection?.Close();
-            dbConnection = new SQLiteConnection(Path.Combine(FileSystem.AppDataDirectory, "belbeza.db3"));
+            dbConnection = new SQLiteConnection(Path.Combine(FileSystem.AppDataDirectory, "belbeza.db3"),
+                SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex);
             dbConnection.CreateTable<CoreTagData>();
             dbConnection.CreateTable<ScanTagData>();
         }
