@@ -1,7 +1,6 @@
 using Xunit;
 using Handheld.Launcher;
 using Belbeza.Models;
-using Belbeza.Repositories;
 using Belbeza.Utils;
 using Belbeza.Views;
 using Device = Handheld.Reader.Device;
