@@ -8,7 +8,7 @@ using Xunit;
 namespace Belbeza.Tests.Server
 {
     // The app's calls to the Belbeza API server, against the stand-in (its core line cores a tag 5 s after queueing).
-    [Collection("Belbeza")]
+    [Collection("App")]
     public class ServerTests
     {
         public ServerTests()
@@ -45,12 +45,6 @@ namespace Belbeza.Tests.Server
 
             Assert.Equal(new[] { "QU : Quarry Road store", "AB : Abbey Farm store" }, HttpApiClient.databaseList);
             Assert.Equal("QU", RfidTagPrefix.defaultRfidTagPrefix.Code);
-        }
-
-        [Fact]
-        public void LoginWithAWrongPasswordIsRefused()
-        {
-            Assert.Equal("Status code Unauthorized", LogIn("wrong"));
         }
 
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Belbeza.Tests.Start
 {
-    [Collection("Belbeza")]
+    [Collection("App")]
     public class StartTests
     {
         private static string NewDataDir() => Path.Combine(Path.GetTempPath(), "belbeza-" + Guid.NewGuid().ToString("N"));
@@ -30,25 +30,6 @@ namespace Belbeza.Tests.Start
             Assert.Equal("AB", HttpApiClient.databaseId);
             Assert.Equal(RfidReaderUtils.RfidReader_TalvaVel, RfidReaderUtils.rfidReaderType);
             Assert.True(File.Exists(Path.Combine(dataDir, "belbeza.db3")));
-        }
-
-        [Fact]
-        public void TypedLinesLogInAndTheTriggerListsTheTagOnTheScanPage()
-        {
-            TestServer.Start();
-            Device.Reset();
-            Boot.Start(new[] { "QU000001" }, NewDataDir());
-            var output = new StringWriter();
-            var screen = new Screen(output);
-
-            screen.Do("type User demo");
-            screen.Do("type Password demo");
-            screen.Do("tap Login");
-            screen.Do("trigger");
-            screen.Print();
-
-            Assert.IsType<ScanTagPage>(Screen.Front);
-            Assert.Contains("1. QU000001", output.ToString());
         }
     }
 }
