@@ -47,7 +47,6 @@ namespace Belbeza
             {
                 NavigationPage navigationPage => pageInFront(navigationPage.CurrentPage),
                 TabbedPage tabbedPage => pageInFront(tabbedPage.CurrentPage),
-                Shell shell => pageInFront(shell.CurrentPage),
                 _ => page
             };
         }

@@ -27,9 +27,6 @@ namespace Microsoft.Maui
 
 		static readonly MainLooper looper = new MainLooper();
 
-		// The alerts the app's pages showed ("title: message"), oldest first; the launcher prints and clears them.
-		public static List<string> Alerts { get; } = new List<string>();
-
 		// The calling thread becomes the main thread. Each call is a fresh start (tests): the main queue is emptied.
 		public static void Install(string filesDir)
 		{

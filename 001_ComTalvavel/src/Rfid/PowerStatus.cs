@@ -22,21 +22,5 @@ namespace Com.Talvavel.Rfid {
 		}
 
 		protected PowerStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='PowerStatus']/constructor[@name='PowerStatus' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe PowerStatus () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				SetHandle (JNIEnv.NewObject (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
 	}
 }

@@ -103,7 +103,10 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_FM13DT160StopLoggingByEPC_arrayBII;
+		/// <summary>
+		/// Each instance caches its own method ID, so this field is not shared between instances.
+		/// </summary>
+		IntPtr id_FM13DT160StopLoggingByEPC_arrayBII;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='FM13DT160StopLoggingByEPC' and count(parameter)=3 and parameter[1][@type='byte[]'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("FM13DT160StopLoggingByEPC", "([BII)I", "GetFM13DT160StopLoggingByEPC_arrayBIIHandler")]
 		public unsafe virtual int FM13DT160StopLoggingByEPC (byte[] epc, int start, int retry)
@@ -164,7 +167,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_FirmwareUpdate_Ljava_lang_String_;
+		IntPtr id_FirmwareUpdate_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='FirmwareUpdate' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("FirmwareUpdate", "(Ljava/lang/String;)I", "GetFirmwareUpdate_Ljava_lang_String_Handler")]
 		public unsafe virtual int FirmwareUpdate (string path)
@@ -218,7 +221,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_;
+		IntPtr id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetAllGen2' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.AllGen2Settings']]"
 		[global::Android.Runtime.Register ("GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I", "GetGetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_Handler")]
 		public unsafe virtual int GetAllGen2 (global::Com.Talvavel.Rfid.AllGen2Settings allsettings)
@@ -265,7 +268,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_;
+		IntPtr id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetAllQValue' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.AllQValue']]"
 		[global::Android.Runtime.Register ("GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I", "GetGetAllQValue_Lcom_talvavel_rfid_AllQValue_Handler")]
 		public unsafe virtual int GetAllQValue (global::Com.Talvavel.Rfid.AllQValue allq)
@@ -308,7 +311,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_;
+		IntPtr id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetAllRFLink' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.AllRFLink']]"
 		[global::Android.Runtime.Register ("GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I", "GetGetAllRFLink_Lcom_talvavel_rfid_AllRFLink_Handler")]
 		public unsafe virtual int GetAllRFLink (global::Com.Talvavel.Rfid.AllRFLink allrf)
@@ -350,7 +353,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_;
+		IntPtr id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetBatteryLifePercent' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.DeviceVoltageInfo']]"
 		[global::Android.Runtime.Register ("GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I", "GetGetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_Handler")]
 		public unsafe virtual int GetBatteryLifePercent (global::Com.Talvavel.Rfid.DeviceVoltageInfo info)
@@ -392,7 +395,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_;
+		IntPtr id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetContinuousInventoryTime' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.ContinuousInventoryTime']]"
 		[global::Android.Runtime.Register ("GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I", "GetGetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_Handler")]
 		public unsafe virtual int GetContinuousInventoryTime (global::Com.Talvavel.Rfid.ContinuousInventoryTime time)
@@ -434,7 +437,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_;
+		IntPtr id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetDataOutputSettings' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.RfidOutputConfiguration']]"
 		[global::Android.Runtime.Register ("GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I", "GetGetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_Handler")]
 		public unsafe virtual int GetDataOutputSettings (global::Com.Talvavel.Rfid.RfidOutputConfiguration settings)
@@ -476,7 +479,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_;
+		IntPtr id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetExcludedEPCFilter' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.RfidEpcFilter']]"
 		[global::Android.Runtime.Register ("GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I", "GetGetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler")]
 		public unsafe virtual int GetExcludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter epcfilter)
@@ -517,7 +520,7 @@ namespace Com.Talvavel.Rfidapi {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_;
+		IntPtr id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManagerAPI']/method[@name='GetGen2' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.Gen2Settings']]"
 		[global::Android.Runtime.Register ("GetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I", "GetGetGen2_Lcom_talvavel_rfid_Gen2Settings_Handler")]
 		public unsafe virtual int GetGen2 (global::Com.Talvavel.Rfid.Gen2Settings settings)

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Talvavel.Rfidapi {
 	public partial class RfidManager : global::Java.Lang.Object {
 #pragma warning disable 0169
-#pragma warning disable 0618
 		/// <summary>
 		/// Entry point for calls from Java: it finds the managed wrapper for native__this and goes
 		/// through the virtual method, so a managed override runs.
@@ -14,7 +13,6 @@ namespace Com.Talvavel.Rfidapi {
 			return Java.Lang.Object.GetObject<Com.Talvavel.Rfidapi.RfidManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetTriggerSwitchMode (Status);
 		}
 #pragma warning restore 0169
-#pragma warning restore 0618
 
 		[global::System.Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("SetTriggerSwitchMode", "(Z)I", "GetSetTriggerSwitchMode_ZHandler")]

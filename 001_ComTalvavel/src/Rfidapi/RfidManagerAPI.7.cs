@@ -70,7 +70,7 @@ namespace Com.Talvavel.Rfidapi {
 		static IntPtr id_FM13DT160EPCInitialization_I;
 		static IntPtr id_FM13DT160GetLogDataByEPC_arrayB;
 		static IntPtr id_FM13DT160LEDcCtrlByEPC_arrayBZII;
-		static IntPtr id_FM13DT160StartLoggingByEPC_arrayBIIIIIII;
+		IntPtr id_FM13DT160StartLoggingByEPC_arrayBIIIIIII;
 		static IntPtr id_GetInstance_Landroid_content_Context_;
 		static IntPtr id_RFIDDirectCancelInventoryRound;
 		static IntPtr id_RFIDDirectKillTag_arrayBarrayB;

@@ -10,14 +10,9 @@ namespace Belbeza.Utils
             return string.IsNullOrWhiteSpace(value);
         }
 
-        // a value not in the format gives the current time
         public static DateTime toDateTime(string value, string format)
         {
-            if (DateTime.TryParseExact(value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime time))
-            {
-                return time;
-            }
-            return DateTime.Now;
+            return DateTime.ParseExact(value, format, CultureInfo.InvariantCulture);
         }
 
         public static bool checkNetworkDisconnected(Page page)

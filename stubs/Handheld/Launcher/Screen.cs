@@ -1,6 +1,7 @@
 // Stand-in for the handheld's screen, touch and trigger: prints the page in front as text and reads typed lines:
 // trigger, tap <button>, type <field> <text>, pick <picker> <item>, select <row>, swipe <row>, drag <row> <row>,
-// tab <name>, back, quit (an empty line shows the page again). After each line the main thread's pending work runs.
+// scroll up, scroll down, tab <name>, back, quit (an empty line shows the page again). After each line the main
+// thread's pending work runs.
 using System.Runtime.CompilerServices;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -23,10 +24,13 @@ namespace Handheld.Launcher
 		static extern DragEventArgs NewDragEventArgs(DataPackage package, Func<IElement, Point?> getPosition, PlatformDragEventArgs platformArgs);
 
 		const double RowHeight = 60;
+		const double ListHeight = 8 * RowHeight; // the list's part of the screen
 
 		readonly TextWriter output;
 		readonly ConditionalWeakTable<object, View> rows = new ConditionalWeakTable<object, View>();
 		SwipeView openSwipe;
+		ItemsView scrolledList;
+		double scrollOffset;
 
 		public Screen(TextWriter output) => this.output = output;
 
@@ -56,13 +60,14 @@ namespace Handheld.Launcher
 					case "select": Select(rest); break;
 					case "swipe": Swipe(rest); break;
 					case "drag": Drag(rest); break;
+					case "scroll": Scroll(rest); break;
 					case "tab": Tab(rest); break;
 					case "back":
 						if (!((IWindow)Window).BackButtonClicked())
 							output.WriteLine("(nothing to go back to)");
 						break;
 					default:
-						output.WriteLine("commands: trigger, tap <button>, type <field> <text>, pick <picker> <item>, select <row>, swipe <row>, drag <row> <row>, tab <name>, back, quit");
+						output.WriteLine("commands: trigger, tap <button>, type <field> <text>, pick <picker> <item>, select <row>, swipe <row>, drag <row> <row>, scroll up|down, tab <name>, back, quit");
 						break;
 				}
 			}
@@ -88,12 +93,6 @@ namespace Handheld.Launcher
 					output.WriteLine("error: " + e.Message);
 				}
 			}
-			lock (AndroidServices.Alerts)
-			{
-				foreach (var alert in AndroidServices.Alerts)
-					output.WriteLine("! " + alert);
-				AndroidServices.Alerts.Clear();
-			}
 		}
 
 		static Window Window => Application.Current.Windows[0];
@@ -110,7 +109,6 @@ namespace Handheld.Launcher
 				{
 					NavigationPage navigationPage => navigationPage.CurrentPage,
 					TabbedPage tabbedPage => tabbedPage.CurrentPage,
-					Shell shell => shell.CurrentPage,
 					_ => null
 				};
 			}
@@ -319,6 +317,23 @@ namespace Handheld.Launcher
 			drop.SendDragOver(NewDragEventArgs(started.Data, _ => new Point(0, y), null));
 			SendDrop(drop, new DropEventArgs(started.Data.View));
 			SendDropCompleted(drag, new DropCompletedEventArgs());
+		}
+
+		// The finger moves the list by its height: the rows shown then, and the move (a pull down at the top moves no row).
+		void Scroll(string way)
+		{
+			var delta = way == "down" ? ListHeight : way == "up" ? -ListHeight : throw new ArgumentException("scroll up|down");
+			var list = List;
+			var count = Items(list).Count;
+			if (list != scrolledList)
+				(scrolledList, scrollOffset) = (list, 0);
+			scrollOffset = Math.Clamp(scrollOffset + delta, 0, Math.Max(0, count * RowHeight - ListHeight));
+			var first = (int)(scrollOffset / RowHeight);
+			var last = Math.Min(count, (int)Math.Ceiling((scrollOffset + ListHeight) / RowHeight)) - 1;
+			list.SendScrolled(new ItemsViewScrolledEventArgs {
+				VerticalDelta = delta, VerticalOffset = scrollOffset,
+				FirstVisibleItemIndex = first, CenterItemIndex = (first + last) / 2, LastVisibleItemIndex = last
+			});
 		}
 
 		static (View, T) Gesture<T>(View row) where T : GestureRecognizer

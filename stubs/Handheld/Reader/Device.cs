@@ -41,8 +41,6 @@ namespace Handheld.Reader
 			});
 		}
 
-		public static void ClearField () => State.Field.Clear ();
-
 		public static void PullTrigger () => service.PullTrigger ();
 
 		internal static byte[] Pad (byte[] b) => b.Length % 2 == 0 ? b : [.. b, 0];
@@ -81,5 +79,6 @@ namespace Handheld.Reader
 	// com/talvavel/rfidbaseclass/IRfidServiceInterface$Stub: the reader service.
 	public class ReaderService : UhfReader
 	{
+		public object asBinder () => this;
 	}
 }

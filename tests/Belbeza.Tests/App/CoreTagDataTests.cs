@@ -80,16 +80,5 @@ namespace Belbeza.Tests.App
             Assert.Equal(new[] { "QU4:1", "QU1:2", "QU3:3", "QU2:4" }, codesOf(vm.TagDataList));
             Assert.Equal(codesOf(vm.TagDataList), codesOf(CoreTagDataDb.getNotCoredTagDataList()));
         }
-
-        [Fact]
-        public void TheFilterKeepsOtherTagsOutOfTheLine()
-        {
-            CoreTagFilterPage.prefixCode = "QU";
-            CoreTagFilterPage.tagIdPattern = "00";
-
-            scan("AB001", "QU001", "QU1");
-
-            Assert.Equal(new[] { "QU001:1" }, codesOf(CoreTagDataDb.getNotCoredTagDataList()));
-        }
     }
 }

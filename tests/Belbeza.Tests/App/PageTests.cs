@@ -104,10 +104,26 @@ namespace Belbeza.Tests.App
         }
 
         [Fact]
-        public void CoreFilterQueuesAtOnceAndKeepsOtherPrefixesOut()
+        public void CoreLineShowsMoreCoredTagsWhenPulledDownAndTrimsThemOnScroll()
         {
-            using var app = AppRun.LoggedIn("QU000001", "AB000001");
-            app.Do("tab Core", "tap Filter", "pick Prefix QU", "pick Auto queue On", "tap Apply", "trigger");
+            using var app = AppRun.LoggedIn("QU000001", "QU000002", "QU000003");
+            app.Do("tab Core", "trigger");
+            foreach (var tag in CoreTagDataDb.getNotCoredTagDataList())
+            {
+                CoreTagDataDb.updateCoreStatusToCored(tag.Id, DateTime.Now);
+            }
+            app.Do("tap Filter", "type Cored tags shown 1", "tap Apply");
+
+            Assert.Contains("rows: 1", app.Do(""));
+            Assert.Contains("rows: 3", app.Do("scroll up"));
+            Assert.Contains("rows: 1", app.Do("scroll down"));
+        }
+
+        [Fact]
+        public void CoreFilterQueuesAtOnceAndKeepsOtherTagsOut()
+        {
+            using var app = AppRun.LoggedIn("QU000001", "QU000020", "AB000001");
+            app.Do("tab Core", "tap Filter", "type Tag id contains 01", "pick Prefix QU", "pick Auto queue On", "tap Apply", "trigger");
 
             Assert.Equal(new[] { "QU000001:1" }, Line());
             Assert.InRange(((CoreTagData)Rows()[0]).CoreStatus, 1, 2); // queued, or sent already

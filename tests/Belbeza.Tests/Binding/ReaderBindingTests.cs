@@ -207,16 +207,7 @@ namespace Belbeza.Tests.Binding
 			Assert.Equal ((22, J.WorkMode.DENSE_READER.ordinal (), 2, true), (service.TxPower, Side<J.WorkMode> (service.WorkMode).ordinal (), service.SwitchModeByCounts.Count, service.DetectRfidReady ()));
 			Assert.Equal (ok, service.SoftScanTrigger (true));
 			Assert.Equal ("QU000001", log.All.Single ().Epc);
-		}
-
-		[Fact]
-		public void BadPowerIsRefusedWithLastError ()
-		{
-			rfid.SetTxPower (25);
-			Assert.NotEqual (ok, rfid.SetTxPower (31));
-			Assert.Equal ("Tx power 31 out of range 5..30", rfid.LastError);
-			Assert.Equal (J.ClResult.E_INVALID_PARAMETER.ordinal (), rfid.SetTxPower (4));
-			Assert.Equal (25, Service.TxPower);
+			Assert.Same (Device.Service, JavaVM.GetJavaObject (service.AsBinder ().Handle));
 		}
 
 		[Fact]

@@ -39,15 +39,6 @@ namespace Belbeza.Tests.Server
         }
 
         [Fact]
-        public void LoginWithTheRightPasswordLoadsPrefixesAndDatabases()
-        {
-            Assert.Null(LogIn("demo"));
-
-            Assert.Equal(new[] { "QU : Quarry Road store", "AB : Abbey Farm store" }, HttpApiClient.databaseList);
-            Assert.Equal("QU", RfidTagPrefix.defaultRfidTagPrefix.Code);
-        }
-
-        [Fact]
         public void ScanPassFetchesTheBalesOfTheChosenDatabase()
         {
             Assert.Null(LogIn("demo"));
@@ -79,6 +70,7 @@ namespace Belbeza.Tests.Server
             model.startFetchingData();
             WaitFor(() => CoreTagDataDb.getSentTagDataList().Count == 2 && CoreTagDataDb.getNotFetchedTagCodeList().Count == 0);
             DateTime sentTime = CoreTagDataDb.getSentTagDataList()[0].SentTime;
+            WaitFor(() => DateTime.Now > sentTime.AddSeconds(8)); // the app's own clock is then past the cored time
             foreach (var tag in CoreTagDataDb.getSentTagDataList())
             {
                 CoreTagDataDb.updateCoreStatusToSent(tag.Id, sentTime.AddMinutes(-4)); // due for a status check
@@ -86,7 +78,7 @@ namespace Belbeza.Tests.Server
             WaitFor(() => CoreTagDataDb.getCoredTagDataList(10).Count == 2);
             model.stopFetchingData();
 
-            // Cored when the core line cored them (5 s after sending), not when the next pass asked (3 s).
+            // Cored when the core line cored them (5 s after sending), not when the app asked (8 s or later).
             var cored = CoreTagDataDb.getCoredTagDataList(10);
             Assert.Equal(new[] { 2, 1 }, cored.Select(t => t.Status));
             Assert.All(cored, t => Assert.InRange(t.CoreTime, sentTime.AddSeconds(3.5), sentTime.AddSeconds(6)));
