@@ -26,7 +26,8 @@ namespace Belbeza.Repositories
         public static async Task<string?> userLogin(string user, string password)
         {
             // A fresh client for each attempt, so default headers such as Authorization from an
-            // earlier try are not sent twice.
+            // earlier try are not sent twice. The earlier clients are disposed.
+            authHttpClient?.Dispose();
             authHttpClient = new HttpClient();
             authHttpClient.BaseAddress = new Uri(loginBaseUrl);
             authHttpClient.DefaultRequestHeaders.Add("accept", "application/json");
@@ -68,6 +69,7 @@ namespace Belbeza.Repositories
                 string apiAuthenticationString = generateBasicAuthenticationString(user, apiPassword);
 
                 // prepare api http client
+                apiHttpClient?.Dispose();
                 apiHttpClient = new HttpClient();
                 apiHttpClient.BaseAddress = new Uri(apiUrl);
                 apiHttpClient.DefaultRequestHeaders.Add("accept", "application/json");

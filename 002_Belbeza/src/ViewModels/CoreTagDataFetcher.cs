@@ -37,21 +37,23 @@ namespace Belbeza.ViewModels
         public void startFetching()
         {
             _cts = new CancellationTokenSource();
+            // The loop keeps its own token, so a restart's new source does not revive it.
+            CancellationToken token = _cts.Token;
             _backgroundTask = Task.Run(async () =>
             {
                 // Cancelling during Task.Delay throws OperationCanceledException and ends the task
                 // as canceled. This check catches a cancel that arrives while the steps are
                 // running.
-                while (!_cts.Token.IsCancellationRequested)
+                while (!token.IsCancellationRequested)
                 {
                     // Perform background work
                     if(viewModel.needQueueTagsToServer.IsTrue())
                     {
-                        sendQueuedTagsToServer();
-                        // Cleared once the send returns, whatever its reply. Tags the server did
-                        // not echo back are sent again only after the next queueTagList sets the
-                        // flag.
+                        // Cleared before the send, whatever its reply, so a queue made during the
+                        // send sets it again for the next pass. Tags the server did not echo back
+                        // are sent again only after the next queueTagList sets the flag.
                         viewModel.needQueueTagsToServer.SetTrue(false);
+                        sendQueuedTagsToServer();
                     }
 
                     retrieveCoreLineTagsStatusFromServer();
@@ -59,9 +61,9 @@ namespace Belbeza.ViewModels
                     retrieveBaleDataFromServer();
 
                     // Wait for 3 seconds
-                    await Task.Delay(TimeSpan.FromSeconds(3), _cts.Token);
+                    await Task.Delay(TimeSpan.FromSeconds(3), token);
                 }
-            }, _cts.Token);
+            }, token);
         }
 
         // Stop background work
@@ -202,8 +204,8 @@ namespace Belbeza.ViewModels
                 {
                     var node = (JObject)jsonList[i];
                     string tagId = (string)node["bd_ebid"];
-                    // Rows for codes that were not requested are ignored. Add below would throw if
-                    // the reply held the same code twice.
+                    // Rows for codes that were not requested are ignored. A code the reply holds
+                    // twice keeps its last row.
                     if (notFetchedTagList.ContainsKey(tagId))
                     {
                         int id = notFetchedTagList[tagId];
@@ -214,7 +216,7 @@ namespace Belbeza.ViewModels
                             tagData.Status = 1; // data fetched
 
                             CoreTagDataDb.updateBaleData(id, tagData.JsonData);
-                            resultData.Add(id, tagData);
+                            resultData[id] = tagData;
                         }
                     }
                 }

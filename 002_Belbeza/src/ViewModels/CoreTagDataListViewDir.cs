@@ -87,6 +87,13 @@ namespace Belbeza.ViewModels
             // IndexOf gives -1 when nothing is being dragged. Every target then counts as below
             // the source.
             int indexSourceTag = tags.IndexOf(itemBeingDragged);
+            // Only one row above is tracked, and its marker is cleared first, so a single marker
+            // is left whichever row the drag is over now.
+            if (null != lastDragUpTagAbove)
+            {
+                lastDragUpTagAbove.IsBeingDraggedOverFromAbove = false;
+                lastDragUpTagAbove.IsBeingDraggedOverFromBelow = false;
+            }
             if (tag == itemBeingDragged)
             {
                 tag.IsBeingDragged = false;
@@ -111,13 +118,6 @@ namespace Belbeza.ViewModels
                     tag.IsBeingDraggedOverFromAbove = false;
                     tag.IsBeingDraggedOverFromBelow = false;
 
-                    if (null != lastDragUpTagAbove)
-                    {
-                        lastDragUpTagAbove.IsBeingDraggedOverFromAbove = false;
-                        lastDragUpTagAbove.IsBeingDraggedOverFromBelow = false;
-                    }
-                    // Only one row above is tracked, and its marker is cleared first, so moving up
-                    // the list leaves a single marker.
                     lastDragUpTagAbove = tags[indexTargetTag - 1];
                     lastDragUpTagAbove.IsBeingDraggedOverFromAbove = true;
                     lastDragUpTagAbove.IsBeingDraggedOverFromBelow = false;

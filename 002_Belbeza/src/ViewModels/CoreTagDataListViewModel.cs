@@ -236,15 +236,15 @@ namespace Belbeza.ViewModels
                 return;
             }
 
-            int indexSource = tagDataList.IndexOf(tagSource);
-            int indexTarget = tagDataList.IndexOf(tagTarget);
-            if(indexSource < 0 || indexTarget < 0)
-            {
-                return;
-            }
-
             lock (_lockObject)
             {
+                int indexSource = tagDataList.IndexOf(tagSource);
+                int indexTarget = tagDataList.IndexOf(tagTarget);
+                if(indexSource < 0 || indexTarget < 0)
+                {
+                    return;
+                }
+
                 // The direction is picked by queue order, while the loops walk list indexes. List
                 // position and queue order must agree for the shifts to land on the right rows.
                 if (tagSource.QueueOrder < tagTarget.QueueOrder)
@@ -295,19 +295,21 @@ namespace Belbeza.ViewModels
         /// </summary>
         public void generateDisplayTagDataList()
         {
-            List<CoreTagData> coredTagList = CoreTagDataDb.getCoredTagDataList(
-                CoreTagFilterPage.minimumCoreTags + totalExtraCoreTagRequested);
-            totalCoreTagsDisplayed = coredTagList.Count;
-
-            List<CoreTagData> notCoredTagList = CoreTagDataDb.getNotCoredTagDataList();
-            totalActiveTags = notCoredTagList.Count;
-
-            ObservableCollection<CoreTagData> newTagList = new ObservableCollection<CoreTagData>();
-            addDbTagListToUiTagList(newTagList, coredTagList, false);
-            addDbTagListToUiTagList(newTagList, notCoredTagList, true);
-
+            // Held from the database reads to the swap, so a tag scanned meanwhile lands in the
+            // new list.
             lock (_lockObject)
             {
+                List<CoreTagData> coredTagList = CoreTagDataDb.getCoredTagDataList(
+                    CoreTagFilterPage.minimumCoreTags + totalExtraCoreTagRequested);
+                totalCoreTagsDisplayed = coredTagList.Count;
+
+                List<CoreTagData> notCoredTagList = CoreTagDataDb.getNotCoredTagDataList();
+                totalActiveTags = notCoredTagList.Count;
+
+                ObservableCollection<CoreTagData> newTagList = new ObservableCollection<CoreTagData>();
+                addDbTagListToUiTagList(newTagList, coredTagList, false);
+                addDbTagListToUiTagList(newTagList, notCoredTagList, true);
+
                 // The reference is swapped rather than the items edited, so a view bound to the
                 // old collection sees nothing until it rebinds.
                 tagDataList = newTagList;
@@ -322,12 +324,14 @@ namespace Belbeza.ViewModels
                 foreach (CoreTagData serverTagData in serverTagList.Values)
                 {
                     // Tags no longer in the list are skipped. The server copy has no live signal
-                    // strength, so it is taken from the current row.
+                    // strength and may hold an order from before a move, so both are taken from
+                    // the current row.
                     int indexForeground = findIndexOfTagDataById(serverTagData.Id);
                     if (indexForeground >= 0)
                     {
                         CoreTagData existingTagData = tagDataList[indexForeground];
                         serverTagData.RfidTagRssi = existingTagData.RfidTagRssi;
+                        serverTagData.QueueOrder = existingTagData.QueueOrder;
 
                         tagDataList[indexForeground] = serverTagData;
                     }

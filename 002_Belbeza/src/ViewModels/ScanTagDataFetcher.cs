@@ -37,18 +37,20 @@ namespace Belbeza.ViewModels
         public void startFetching()
         {
             _cts = new CancellationTokenSource();
+            // The loop keeps its own token, so a restart's new source does not revive it.
+            CancellationToken token = _cts.Token;
             _backgroundTask = Task.Run(async () =>
             {
-                while (!_cts.Token.IsCancellationRequested)
+                while (!token.IsCancellationRequested)
                 {
                     // Perform background work
                     ScanTagPage.showTagsReadCounter("wakeup");
                     retrieveBaleDataFromServer();
 
                     // Wait for 3 seconds
-                    await Task.Delay(TimeSpan.FromSeconds(3), _cts.Token);
+                    await Task.Delay(TimeSpan.FromSeconds(3), token);
                 }
-            }, _cts.Token);
+            }, token);
         }
 
         // Stop background work
@@ -108,8 +110,8 @@ namespace Belbeza.ViewModels
                         tagData.Status = 1; // data fetched
                         // Keyed by the stored ScanCode, which must equal the requested string.
                         // Otherwise the loop below marks the tag status 2 even though its data was
-                        // just stored. Add throws if the reply repeats a code.
-                        resultData.Add(tagData.ScanCode, tagData);
+                        // just stored. A code the reply repeats keeps its last entry.
+                        resultData[tagData.ScanCode] = tagData;
 
                         ScanTagDataDb.updateBaleData(tagId, tagData.JsonData);
                     }

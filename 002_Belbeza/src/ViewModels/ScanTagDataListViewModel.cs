@@ -118,11 +118,14 @@ namespace Belbeza.ViewModels
             {
                 // A new code is always saved to the database. It joins the list and totalTags only
                 // when it matches the current filter.
-                ScanTagData tag = ScanTagDataDb.addScannedTagData(scanCode, rssi);
-                if (tag.matchFilter(ScanTagFilterPage.tagIdPattern, ScanTagFilterPage.prefixCode))
+                lock (_lockObject)
                 {
-                    tagDataList.Add(tag);
-                    ++totalTags;
+                    ScanTagData tag = ScanTagDataDb.addScannedTagData(scanCode, rssi);
+                    if (tag.matchFilter(ScanTagFilterPage.tagIdPattern, ScanTagFilterPage.prefixCode))
+                    {
+                        tagDataList.Add(tag);
+                        ++totalTags;
+                    }
                 }
             }
 
@@ -147,25 +150,27 @@ namespace Belbeza.ViewModels
         /// </summary>
         public void generateMatchedTagDataList()
         {
-            List<ScanTagData> scanTagDataList = ScanTagDataDb.searchScanTagDataByFilter(ScanTagFilterPage.tagIdPattern, ScanTagFilterPage.prefixCode);
-
-            int count = 0;
-            int countValid = 0;
-
-            ObservableCollection<ScanTagData> matchedTagDataList = new ObservableCollection<ScanTagData>();
-
-            foreach (ScanTagData tag in scanTagDataList)
-            {
-                matchedTagDataList.Add(tag);
-                if (tag.Status == 1) countValid++;
-                count++;
-            }
-
-            totalTags = count;
-            totalValidTags = countValid;
-
+            // Held from the database read to the swap, so a tag scanned meanwhile lands in the
+            // new list.
             lock (_lockObject)
             {
+                List<ScanTagData> scanTagDataList = ScanTagDataDb.searchScanTagDataByFilter(ScanTagFilterPage.tagIdPattern, ScanTagFilterPage.prefixCode);
+
+                int count = 0;
+                int countValid = 0;
+
+                ObservableCollection<ScanTagData> matchedTagDataList = new ObservableCollection<ScanTagData>();
+
+                foreach (ScanTagData tag in scanTagDataList)
+                {
+                    matchedTagDataList.Add(tag);
+                    if (tag.Status == 1) countValid++;
+                    count++;
+                }
+
+                totalTags = count;
+                totalValidTags = countValid;
+
                 tagDataList = matchedTagDataList;
             }
         }

@@ -45,6 +45,7 @@ namespace Belbeza.Tests.Server
             UseDatabase("AB");
             var model = new ScanTagDataListViewModel();
             model.addScannedTag("AB000001", -50);
+            model.addScannedTag("AB000002", -50); // on two bales
             model.addScannedTag("QU000001", -50); // a bale of the other database
 
             model.startFetchingData();
@@ -52,6 +53,7 @@ namespace Belbeza.Tests.Server
             model.stopFetchingData();
 
             Assert.Equal(1, ScanTagDataDb.findTagDataByScanCode("AB000001").Status);
+            Assert.Equal(1, ScanTagDataDb.findTagDataByScanCode("AB000002").Status);
             Assert.Contains("\"bd_grower\":\"Abbey Farm\"", ScanTagDataDb.findTagDataByScanCode("AB000001").JsonData);
             Assert.Equal(2, ScanTagDataDb.findTagDataByScanCode("QU000001").Status);
         }
@@ -63,7 +65,7 @@ namespace Belbeza.Tests.Server
             UseDatabase("QU");
             new CoreTagPage(); // the page in front, refreshed when tags are cored
             var model = new CoreTagDataListViewModel();
-            model.addScannedTag("QU000003", -50);
+            model.addScannedTag("QU000003", -50); // on two bales
             model.addScannedTag("QU999999", -50);
             model.queueTagList();
 
