@@ -86,7 +86,7 @@ namespace Belbeza.Tests.App
         {
             using var app = AppRun.LoggedIn("QU000001", "QU000002", "QU000003");
             app.Do("tab Core", "trigger");
-            while (CoreTagDataDb.getNotFetchedTagCodeList().Count > 0) Thread.Sleep(100); // the rows read for the fetch
+            Assert.True(SpinWait.SpinUntil(() => CoreTagDataDb.getNotFetchedTagCodeList().Count == 0, 12000)); // the rows read for the fetch
             app.Do("drag 1 3", "swipe QU000003", "tap Delete", "tap Queue");
 
             Assert.Equal(new[] { "QU000002:1", "QU000001:2" }, Line());
