@@ -13,7 +13,6 @@ namespace Com.Talvavel.Rfidapi {
 			// The signature "([BIIIIIII)I" is one byte array plus seven ints, returning an int
 			// status code. It must stay in step with the Register attribute and with the
 			// GetMethodID strings below.
-			const string __id = "FM13DT160StartLoggingByEPC.([BIIIIIII)I";
 
 			// The JNI method ID is resolved once and cached in a static field. IntPtr.Zero means
 			// it has not been looked up yet. The name and signature must match the Java method
@@ -37,20 +36,19 @@ namespace Com.Talvavel.Rfidapi {
 				__args [5] = new JValue (count);
 				__args [6] = new JValue (start);
 				__args [7] = new JValue (retry);
-				int __rm;
+				int __ret;
 				// When this object is exactly the bound Java type, a virtual call lets Java-side
 				// overrides run. For a managed subclass, the call is non-virtual on ThresholdClass
 				// so it reaches the Java implementation directly. A virtual call there would come
 				// back through the registered callback into the managed override and could recurse
 				// forever.
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_FM13DT160StartLoggingByEPC_arrayBIIIIIII, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_FM13DT160StartLoggingByEPC_arrayBIIIIIII, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StartLoggingByEPC", "([BIIIIIII)I"), __args);
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StartLoggingByEPC", "([BIIIIIII)I"), __args);
 				// The int is the reader's status code, returned unchanged. Per the doc comments,
 				// SUCC means no error and any other value reports a problem.
-				int __retval = __rm;
-				return __retval;
+				return __ret;
 			} finally {
 				if (epc != null) {
 					// Copies the Java array back into the caller's epc, so any bytes the Java side
@@ -109,7 +107,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("FM13DT160StopLoggingByEPC", "([BII)I", "GetFM13DT160StopLoggingByEPC_arrayBIIHandler")]
 		public unsafe virtual int FM13DT160StopLoggingByEPC (byte[] epc, int start, int retry)
 		{
-			const string __id = "FM13DT160StopLoggingByEPC.([BII)I";
 
 			// The method ID is cached on first use. The cache is per signature, so the start/retry
 			// overload does not share it with the start-logging call.
@@ -122,16 +119,15 @@ namespace Com.Talvavel.Rfidapi {
 				__args [0] = new JValue (native_epc);
 				__args [1] = new JValue (start);
 				__args [2] = new JValue (retry);
-				int __rm;
+				int __ret;
 				// Same dispatch rule as the other wrappers: virtual call on the exact bound type,
 				// non-virtual call on ThresholdClass for managed subclasses, to avoid re-entering
 				// the managed override.
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_FM13DT160StopLoggingByEPC_arrayBII, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_FM13DT160StopLoggingByEPC_arrayBII, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StopLoggingByEPC", "([BII)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StopLoggingByEPC", "([BII)I"), __args);
+				return __ret;
 			} finally {
 				if (epc != null) {
 					// The copy-back must come before the local reference is deleted. Afterwards
@@ -181,7 +177,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("FirmwareUpdate", "(Ljava/lang/String;)I", "GetFirmwareUpdate_Ljava_lang_String_Handler")]
 		public unsafe virtual int FirmwareUpdate (string path)
 		{
-			const string __id = "FirmwareUpdate.(Ljava/lang/String;)I";
 
 			if (id_FirmwareUpdate_Ljava_lang_String_ == IntPtr.Zero)
 				id_FirmwareUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "FirmwareUpdate", "(Ljava/lang/String;)I");
@@ -194,13 +189,12 @@ namespace Com.Talvavel.Rfidapi {
 				// The single argument is the Java string for the path. The signature
 				// "(Ljava/lang/String;)I" allows nothing else.
 				__args [0] = new JValue (native_path);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_FirmwareUpdate_Ljava_lang_String_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_FirmwareUpdate_Ljava_lang_String_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FirmwareUpdate", "(Ljava/lang/String;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FirmwareUpdate", "(Ljava/lang/String;)I"), __args);
+				return __ret;
 			} finally {
 				// Releases the local reference made by NewString. Without this, repeated calls
 				// from one native frame would use up the JNI local reference table.
@@ -244,7 +238,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I", "GetGetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_Handler")]
 		public unsafe virtual int GetAllGen2 (global::Com.Talvavel.Rfid.AllGen2Settings allsettings)
 		{
-			const string __id = "GetAllGen2.(Lcom/talvavel/rfid/AllGen2Settings;)I";
 
 			if (id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_ == IntPtr.Zero)
 				id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_ = JNIEnv.GetMethodID (class_ref, "GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I");
@@ -255,13 +248,12 @@ namespace Com.Talvavel.Rfidapi {
 				// the caller's own object, and the results come back through it rather than
 				// through the return value.
 				__args [0] = new JValue (allsettings);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps the settings wrapper, and so its Java peer, alive until the Java call has
 				// returned.
@@ -303,7 +295,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I", "GetGetAllQValue_Lcom_talvavel_rfid_AllQValue_Handler")]
 		public unsafe virtual int GetAllQValue (global::Com.Talvavel.Rfid.AllQValue allq)
 		{
-			const string __id = "GetAllQValue.(Lcom/talvavel/rfid/AllQValue;)I";
 
 			if (id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_ == IntPtr.Zero)
 				id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_ = JNIEnv.GetMethodID (class_ref, "GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I");
@@ -312,13 +303,12 @@ namespace Com.Talvavel.Rfidapi {
 				// The caller's AllQValue is passed by handle, and the Java side fills it in place.
 				// The int result only reports success or failure.
 				__args [0] = new JValue (allq);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps allq reachable for the whole Java call.
 				GC.KeepAlive (allq);
@@ -358,7 +348,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I", "GetGetAllRFLink_Lcom_talvavel_rfid_AllRFLink_Handler")]
 		public unsafe virtual int GetAllRFLink (global::Com.Talvavel.Rfid.AllRFLink allrf)
 		{
-			const string __id = "GetAllRFLink.(Lcom/talvavel/rfid/AllRFLink;)I";
 
 			if (id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_ == IntPtr.Zero)
 				id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_ = JNIEnv.GetMethodID (class_ref, "GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I");
@@ -367,13 +356,12 @@ namespace Com.Talvavel.Rfidapi {
 				// The caller's AllRFLink object is passed by handle and receives the values in
 				// place.
 				__args [0] = new JValue (allrf);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps allrf alive until the call completes.
 				GC.KeepAlive (allrf);
@@ -413,7 +401,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I", "GetGetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_Handler")]
 		public unsafe virtual int GetBatteryLifePercent (global::Com.Talvavel.Rfid.DeviceVoltageInfo info)
 		{
-			const string __id = "GetBatteryLifePercent.(Lcom/talvavel/rfid/DeviceVoltageInfo;)I";
 
 			if (id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_ == IntPtr.Zero)
 				id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_ = JNIEnv.GetMethodID (class_ref, "GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I");
@@ -422,13 +409,12 @@ namespace Com.Talvavel.Rfidapi {
 				// The caller's DeviceVoltageInfo is passed by handle. According to the doc
 				// comment, the percentage is written into it rather than returned.
 				__args [0] = new JValue (info);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps info alive until the Java call returns.
 				GC.KeepAlive (info);
@@ -468,7 +454,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I", "GetGetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_Handler")]
 		public unsafe virtual int GetContinuousInventoryTime (global::Com.Talvavel.Rfid.ContinuousInventoryTime time)
 		{
-			const string __id = "GetContinuousInventoryTime.(Lcom/talvavel/rfid/ContinuousInventoryTime;)I";
 
 			if (id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_ == IntPtr.Zero)
 				id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_ = JNIEnv.GetMethodID (class_ref, "GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I");
@@ -477,13 +462,12 @@ namespace Com.Talvavel.Rfidapi {
 				// The caller's ContinuousInventoryTime object is passed by handle and filled in
 				// place.
 				__args [0] = new JValue (time);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps time alive across the Java call.
 				GC.KeepAlive (time);
@@ -523,7 +507,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I", "GetGetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_Handler")]
 		public unsafe virtual int GetDataOutputSettings (global::Com.Talvavel.Rfid.RfidOutputConfiguration settings)
 		{
-			const string __id = "GetDataOutputSettings.(Lcom/talvavel/rfid/RfidOutputConfiguration;)I";
 
 			if (id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_ == IntPtr.Zero)
 				id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_ = JNIEnv.GetMethodID (class_ref, "GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I");
@@ -531,13 +514,12 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				// The caller's RfidOutputConfiguration is passed by handle and filled in place.
 				__args [0] = new JValue (settings);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps settings alive until the call returns.
 				GC.KeepAlive (settings);
@@ -577,7 +559,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I", "GetGetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler")]
 		public unsafe virtual int GetExcludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter epcfilter)
 		{
-			const string __id = "GetExcludedEPCFilter.(Lcom/talvavel/rfid/RfidEpcFilter;)I";
 
 			if (id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ == IntPtr.Zero)
 				id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ = JNIEnv.GetMethodID (class_ref, "GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I");
@@ -586,13 +567,12 @@ namespace Com.Talvavel.Rfidapi {
 				// The caller's RfidEpcFilter is passed by handle and receives the excluded filter
 				// in place.
 				__args [0] = new JValue (epcfilter);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps epcfilter alive across the Java call.
 				GC.KeepAlive (epcfilter);
@@ -632,7 +612,6 @@ namespace Com.Talvavel.Rfidapi {
 		[global::Android.Runtime.Register ("GetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I", "GetGetGen2_Lcom_talvavel_rfid_Gen2Settings_Handler")]
 		public unsafe virtual int GetGen2 (global::Com.Talvavel.Rfid.Gen2Settings settings)
 		{
-			const string __id = "GetGen2.(Lcom/talvavel/rfid/Gen2Settings;)I";
 
 			if (id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_ == IntPtr.Zero)
 				id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_ = JNIEnv.GetMethodID (class_ref, "GetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I");
@@ -640,13 +619,12 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				// The caller's Gen2Settings object is passed by handle and filled in place.
 				__args [0] = new JValue (settings);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I"), __args);
-				int __retval = __rm;
-				return __retval;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps settings alive until the call returns.
 				GC.KeepAlive (settings);

@@ -96,12 +96,12 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (mode);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod  (Handle, id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_, __args);
+					__ret = JNIEnv.CallIntMethod  (Handle, id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetWorkMode", "(Lcom/talvavel/rfid/WorkMode;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetWorkMode", "(Lcom/talvavel/rfid/WorkMode;)I"), __args);
+				return __ret;
 			} finally {
 				// Keeps the managed wrapper for mode reachable until the Java call returns, so its
 				// handle cannot be finalized while Java is still using it.

@@ -54,10 +54,10 @@ namespace Com.Talvavel.Rfidapi {
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle comes back as a null filter. No check is made, so null goes straight
 			// to the managed method.
-			global::Com.Talvavel.Rfid.RfidEpcFilter p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RfidEpcFilter> (native_epcfilter, JniHandleOwnership.DoNotTransfer);
+			global::Com.Talvavel.Rfid.RfidEpcFilter epcfilter = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RfidEpcFilter> (native_epcfilter, JniHandleOwnership.DoNotTransfer);
 			// This is a virtual C# call, so a subclass override runs here rather than the base
 			// binding.
-			int __ret = __this.SetIncludedEPCFilter (p0);
+			int __ret = __this.SetIncludedEPCFilter (epcfilter);
 			return __ret;
 		}
 
@@ -100,8 +100,8 @@ namespace Com.Talvavel.Rfidapi {
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Ownership of the Java reference stays with the caller. A null channel handle maps to
 			// null.
-			global::Com.Talvavel.Rfid.JapanChannel p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.JapanChannel> (native_channel, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetJapanChannel (p0);
+			global::Com.Talvavel.Rfid.JapanChannel channel = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.JapanChannel> (native_channel, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetJapanChannel (channel);
 			return __ret;
 		}
 
@@ -139,8 +139,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The handle stays owned by Java, and a zero handle gives null.
-			global::Com.Talvavel.Rfid.NotificationParams p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.NotificationParams> (native_settings, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetNotification (p0);
+			global::Com.Talvavel.Rfid.NotificationParams settings = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.NotificationParams> (native_settings, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetNotification (settings);
 			return __ret;
 		}
 
@@ -178,8 +178,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle maps to null, and ownership is not taken.
-			global::Com.Talvavel.Rfid.PowerMode p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.PowerMode> (native_mode, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetPowerMode (p0);
+			global::Com.Talvavel.Rfid.PowerMode mode = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.PowerMode> (native_mode, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetPowerMode (mode);
 			return __ret;
 		}
 
@@ -256,8 +256,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The handle stays owned by Java, and null maps to null.
-			global::Com.Talvavel.Rfid.QValue p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.QValue> (native_q, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetQValue (p0);
+			global::Com.Talvavel.Rfid.QValue q = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.QValue> (native_q, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetQValue (q);
 			return __ret;
 		}
 
@@ -294,8 +294,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle gives a null mode, and ownership is not taken.
-			global::Com.Talvavel.Rfid.RFIDMode p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMode> (native_mode, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetRFIDMode (p0);
+			global::Com.Talvavel.Rfid.RFIDMode mode = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMode> (native_mode, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetRFIDMode (mode);
 			return __ret;
 		}
 
@@ -367,8 +367,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle gives null, and the reference stays owned by Java.
-			global::Com.Talvavel.Rfid.RFLink p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFLink> (native_link, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetRFLink (p0);
+			global::Com.Talvavel.Rfid.RFLink link = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFLink> (native_link, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetRFLink (link);
 			return __ret;
 		}
 
@@ -405,8 +405,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle gives null, and the reference stays owned by Java.
-			global::Com.Talvavel.Rfid.EPCEncodingScheme p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.EPCEncodingScheme> (native_encoding, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetRecognizedEPCEncoding (p0);
+			global::Com.Talvavel.Rfid.EPCEncodingScheme encoding = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.EPCEncodingScheme> (native_encoding, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetRecognizedEPCEncoding (encoding);
 			return __ret;
 		}
 
@@ -443,8 +443,8 @@ namespace Com.Talvavel.Rfidapi {
 		{
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle gives null, and the reference stays owned by Java.
-			global::Com.Talvavel.Rfid.ScanMode p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.ScanMode> (native_mode, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetScanMode (p0);
+			global::Com.Talvavel.Rfid.ScanMode mode = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.ScanMode> (native_mode, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetScanMode (mode);
 			return __ret;
 		}
 
@@ -486,8 +486,8 @@ namespace Com.Talvavel.Rfidapi {
 			global::Com.Talvavel.Rfidapi.RfidManagerAPI __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfidapi.RfidManagerAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer leaves the local reference with the Java caller, and a zero handle
 			// maps to null.
-			global::Com.Talvavel.Rfid.SwitchMode p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.SwitchMode> (native_mode, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetSwitchMode (p0);
+			global::Com.Talvavel.Rfid.SwitchMode mode = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.SwitchMode> (native_mode, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetSwitchMode (mode);
 			return __ret;
 		}
 	}

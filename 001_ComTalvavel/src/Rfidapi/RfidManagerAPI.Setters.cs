@@ -59,12 +59,12 @@ namespace Com.Talvavel.Rfidapi
 				// is right. When it is a managed subclass, the call must be nonvirtual on
 				// ThresholdClass. Otherwise Java would dispatch back into the managed override,
 				// and an override that calls base would loop forever.
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_RFIDWriteTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_arrayBII, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "RFIDWriteTagMassive", "([BLcom/talvavel/rfid/RFIDMemoryBank;[BII)I"), __args);
 				// The int result comes straight from the Java method with no translation, and its
 				// meaning is defined on the Java side.
-				return __rm;
+				return __ret;
 			} finally {
 				// The copy back must come before DeleteLocalRef. Once the reference is deleted the
 				// Java array can no longer be read, and the managed caller would not see what the
@@ -131,10 +131,10 @@ namespace Com.Talvavel.Rfidapi
 				id_ResetToDefault = JNIEnv.GetMethodID (class_ref, "ResetToDefault", "()I");
 			// The finally block is empty because there are no reference arguments to keep alive.
 			try {
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_ResetToDefault) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ResetToDefault", "()I"));
-				return __rm;
+				return __ret;
 			} finally {
 			}
 		}
@@ -171,10 +171,10 @@ namespace Com.Talvavel.Rfidapi
 				// The threshold check is the same as in RFIDWriteTagMassive. A subclass gets a
 				// nonvirtual call so that it reaches the Java implementation instead of recursing
 				// into itself.
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SaveUserSettings) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SaveUserSettings", "()I"));
-				return __rm;
+				return __ret;
 			} finally {
 			}
 		}
@@ -213,10 +213,10 @@ namespace Com.Talvavel.Rfidapi
 				// (Lcom/talvavel/rfid/RFIDMemoryBank;)I.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (bank);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SelectMemoryBank_Lcom_talvavel_rfid_RFIDMemoryBank_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SelectMemoryBank", "(Lcom/talvavel/rfid/RFIDMemoryBank;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps bank alive until the Java call has finished with its handle.
 				GC.KeepAlive (bank);
@@ -255,10 +255,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (allsettings);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps allsettings reachable for the duration of the JNI call.
 				GC.KeepAlive (allsettings);
@@ -297,10 +297,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (allq);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps allq reachable until CallIntMethod returns.
 				GC.KeepAlive (allq);
@@ -339,10 +339,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (allrf);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps allrf reachable while Java uses its handle.
 				GC.KeepAlive (allrf);
@@ -380,10 +380,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (time);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps time reachable until the Java call completes.
 				GC.KeepAlive (time);
@@ -421,10 +421,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (settings);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps settings reachable for the duration of the call.
 				GC.KeepAlive (settings);
@@ -463,10 +463,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (time);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetDevicePowerSavingState_I, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetDevicePowerSavingState", "(I)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 			}
 		}
@@ -502,10 +502,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (epcfilter);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 				// This keeps epcfilter reachable until the Java call returns.
 				GC.KeepAlive (epcfilter);
@@ -543,10 +543,10 @@ namespace Com.Talvavel.Rfidapi
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (iMode);
-				var __rm = (GetType () == ThresholdType) ?
+				var __ret = (GetType () == ThresholdType) ?
 					JNIEnv.CallIntMethod  (Handle, id_SetFilterDuplicate_I, __args) :
 					JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetFilterDuplicate", "(I)I"), __args);
-				return __rm;
+				return __ret;
 			} finally {
 			}
 		}

@@ -31,16 +31,16 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [1] = new JValue (LEDPower);
 				__args [2] = new JValue (start);
 				__args [3] = new JValue (retry);
-				int __rm;
+				int __ret;
 				// When this object is exactly the bound type, a normal virtual call is made. When
 				// it is a managed subclass, the call is made non-virtually on the Java class.
 				// Otherwise the Java side would dispatch back into the managed override, which
 				// calls here again and recurses.
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160LEDcCtrlByEPC_arrayBZII, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160LEDcCtrlByEPC_arrayBZII, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160LEDcCtrlByEPC", "([BZII)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160LEDcCtrlByEPC", "([BZII)I"), __args);
+				return __ret;
 			} finally {
 				// The copy back into the managed array must come before the local reference is
 				// deleted, because the handle is invalid afterwards. Both steps run in the finally
@@ -78,12 +78,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [5] = new JValue (count);
 				__args [6] = new JValue (start);
 				__args [7] = new JValue (retry);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160StartLoggingByEPC_arrayBIIIIIII, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160StartLoggingByEPC_arrayBIIIIIII, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StartLoggingByEPC", "([BIIIIIII)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StartLoggingByEPC", "([BIIIIIII)I"), __args);
+				return __ret;
 			} finally {
 				if (epc != null) {
 					JNIEnv.CopyArray (native_epc, epc);
@@ -142,12 +142,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_epc);
 				__args [1] = new JValue (start);
 				__args [2] = new JValue (retry);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160StopLoggingByEPC_arrayBII, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160StopLoggingByEPC_arrayBII, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StopLoggingByEPC", "([BII)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160StopLoggingByEPC", "([BII)I"), __args);
+				return __ret;
 			} finally {
 				if (epc != null) {
 					JNIEnv.CopyArray (native_epc, epc);
@@ -198,12 +198,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_path);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_FirmwareUpdate_Ljava_lang_String_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_FirmwareUpdate_Ljava_lang_String_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FirmwareUpdate", "(Ljava/lang/String;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FirmwareUpdate", "(Ljava/lang/String;)I"), __args);
+				return __ret;
 			} finally {
 				// The local reference is freed even if the Java call throws. This stops local
 				// references from building up on the thread's JNI frame.
@@ -245,12 +245,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 				// The wrapper's Java handle is placed in the argument slot, so the object has to
 				// stay reachable until the call ends.
 				__args [0] = new JValue (allsettings);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I"), __args);
+				return __ret;
 			} finally {
 				// This keeps the settings wrapper, and with it the Java peer whose handle was
 				// passed, alive until the Java method has returned.
@@ -287,12 +287,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (allq);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I"), __args);
+				return __ret;
 			} finally {
 				global::System.GC.KeepAlive (allq);
 			}
@@ -325,12 +325,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (allrf);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I"), __args);
+				return __ret;
 			} finally {
 				global::System.GC.KeepAlive (allrf);
 			}
@@ -363,12 +363,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (info);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I"), __args);
+				return __ret;
 			} finally {
 				global::System.GC.KeepAlive (info);
 			}
@@ -401,12 +401,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (time);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I"), __args);
+				return __ret;
 			} finally {
 				global::System.GC.KeepAlive (time);
 			}
@@ -439,12 +439,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (settings);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I"), __args);
+				return __ret;
 			} finally {
 				global::System.GC.KeepAlive (settings);
 			}
@@ -477,12 +477,12 @@ namespace Com.Talvavel.Rfidbaseclass {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (epcfilter);
-				int __rm;
+				int __ret;
 				if (GetType () == ThresholdType)
-					__rm = JNIEnv.CallIntMethod (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
 				else
-					__rm = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
-				return __rm;
+					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
+				return __ret;
 			} finally {
 				global::System.GC.KeepAlive (epcfilter);
 			}

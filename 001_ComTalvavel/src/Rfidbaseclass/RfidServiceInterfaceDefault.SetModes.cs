@@ -94,15 +94,12 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I"), __args);
-                // The result is copied before KeepAlive so that the keep-alive always comes after
-                // the Java call has finished.
-                var __rsval = __ret;
                 // This keeps the settings wrapper reachable until the Java call returns. Without
                 // it, the GC could collect the wrapper once its handle is copied into __args, and
                 // its finalizer could release the Java object while Java is still using it.
                 // Setters that take an int or bool pass no handle, so they have no such line.
                 GC.KeepAlive (settings);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -147,11 +144,10 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetIncludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
-                var __rsval = __ret;
                 // This holds the filter wrapper alive across the Java call, for the same reason as
                 // in SetGen2.
                 GC.KeepAlive (epcfilter);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -196,11 +192,10 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetJapanChannel", "(Lcom/talvavel/rfid/JapanChannel;)I"), __args);
-                var __rsval = __ret;
                 // The channel wrapper must outlive the Java call, because only its handle was
                 // placed in __args.
                 GC.KeepAlive (channel);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -245,10 +240,9 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I"), __args);
-                var __rsval = __ret;
                 // This keeps the NotificationParams wrapper alive until Java has returned.
                 GC.KeepAlive (settings);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -293,11 +287,10 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetPowerMode", "(Lcom/talvavel/rfid/PowerMode;)I"), __args);
-                var __rsval = __ret;
                 // This holds the PowerMode wrapper past the Java call so that its handle stays
                 // valid.
                 GC.KeepAlive (mode);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -384,10 +377,9 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetQValue_Lcom_talvavel_rfid_QValue_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetQValue", "(Lcom/talvavel/rfid/QValue;)I"), __args);
-                var __rsval = __ret;
                 // This keeps the QValue wrapper alive across the Java call.
                 GC.KeepAlive (value);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -432,10 +424,9 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I"), __args);
-                var __rsval = __ret;
                 // The RFIDMode wrapper must stay reachable until the Java call has returned.
                 GC.KeepAlive (mode);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -561,10 +552,9 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRFLink_Lcom_talvavel_rfid_RFLink_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I"), __args);
-                var __rsval = __ret;
                 // This keeps the RFLink wrapper alive until Java has returned.
                 GC.KeepAlive (link);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }
@@ -609,11 +599,10 @@ namespace Com.Talvavel.Rfidbaseclass
                     __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I"), __args);
-                var __rsval = __ret;
                 // The encoding wrapper must outlive the Java call, because only its handle was
                 // placed in __args.
                 GC.KeepAlive (encoding);
-                return __rsval;
+                return __ret;
             } finally {
             }
         }

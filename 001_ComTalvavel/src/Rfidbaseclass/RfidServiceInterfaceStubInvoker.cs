@@ -453,8 +453,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadDataByEPC_arrayBIIII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadDataByEPC_arrayBIIII, __args);
+				return __ret;
 			} finally {
 				// Copying back is the only way data written by the service reaches the caller's
 				// buffer. Because it sits in finally, it also runs when the call throws. The Java
@@ -493,8 +493,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeLoggerStatusByEPC_arrayBII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeLoggerStatusByEPC_arrayBII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -521,8 +521,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeTemperatureByEPC_arrayBII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeTemperatureByEPC_arrayBII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -550,8 +550,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeVoltageByEPC_arrayBII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeVoltageByEPC_arrayBII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -580,8 +580,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadTemperatureByEPC_arrayBIIII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadTemperatureByEPC_arrayBIIII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -612,8 +612,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (native_p4);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectWriteDataByEPC_arrayBIIIarrayB, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectWriteDataByEPC_arrayBIIIarrayB, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -663,8 +663,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160GetLogDataByEPC_arrayB, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160GetLogDataByEPC_arrayB, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -691,8 +691,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160LEDcCtrlByEPC_arrayBZII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160LEDcCtrlByEPC_arrayBZII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -724,8 +724,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [5] = new JValue (p5);
 				__args [6] = new JValue (p6);
 				__args [7] = new JValue (p7);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160StartLoggingByEPC_arrayBIIIIIII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160StartLoggingByEPC_arrayBIIIIIII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -752,8 +752,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_FM13DT160StopLoggingByEPC_arrayBII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160StopLoggingByEPC_arrayBII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -805,8 +805,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				// finally, the managed wrapper could become unreachable and be released during the
 				// call. A null p0 passes null to Java.
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -826,8 +826,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -843,8 +843,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -864,8 +864,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -885,8 +885,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -902,8 +902,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -923,8 +923,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -940,8 +940,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -957,8 +957,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -974,8 +974,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -991,8 +991,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetModuleTemperature_Lcom_talvavel_rfid_ModuleTemperature_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetModuleTemperature_Lcom_talvavel_rfid_ModuleTemperature_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1008,8 +1008,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1025,8 +1025,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_GetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_GetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1100,8 +1100,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				// back before the value reaches the caller. A caller therefore sees the returned
 				// DeviceResponse and the updated arrays together. A null response from Java gives
 				// null.
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectAuthenticateTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_AuthenticateSenRep_Lcom_talvavel_rfid_AuthenticateIncRepLen_arrayBI, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectAuthenticateTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_AuthenticateSenRep_Lcom_talvavel_rfid_AuthenticateIncRepLen_arrayBI, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1158,8 +1158,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectKillTag_arrayBarrayB, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectKillTag_arrayBarrayB, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1193,8 +1193,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectLockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectLockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1230,8 +1230,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectPermanentLockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectPermanentLockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1268,8 +1268,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_RFIDDirectReadTagByEPC_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_III, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_RFIDDirectReadTagByEPC_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_III, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1306,8 +1306,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_RFIDDirectReadTagByTID_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_III, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_RFIDDirectReadTagByTID_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_III, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1337,8 +1337,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_RFIDDirectStartInventoryRound_Lcom_talvavel_rfid_InventoryType_I, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_RFIDDirectStartInventoryRound_Lcom_talvavel_rfid_InventoryType_I, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1361,8 +1361,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectUnlockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectUnlockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1404,8 +1404,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [7] = new JValue (p7);
 				__args [8] = new JValue (p8);
 				__args [9] = new JValue (p9);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectUntraceableTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_UntraceableU_ILcom_talvavel_rfid_UntraceableTID_Lcom_talvavel_rfid_UntraceableUser_Lcom_talvavel_rfid_UntraceableRange_I, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectUntraceableTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_UntraceableU_ILcom_talvavel_rfid_UntraceableTID_Lcom_talvavel_rfid_UntraceableUser_Lcom_talvavel_rfid_UntraceableRange_I, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1447,8 +1447,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (native_p5);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectWriteTagByEPC_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_IIarrayB, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectWriteTagByEPC_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_IIarrayB, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1490,8 +1490,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (native_p5);
-				var __rm = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectWriteTagByTID_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_IIarrayB, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				var __ret = Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod (Handle, id_RFIDDirectWriteTagByTID_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_IIarrayB, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1530,8 +1530,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_RFIDReadTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_II, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_RFIDReadTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_II, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1562,8 +1562,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_RFIDWriteTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_arrayBII, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_RFIDWriteTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_arrayBII, __args);
+				return __ret;
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -1613,8 +1613,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SelectMemoryBank_Lcom_talvavel_rfid_RFIDMemoryBank_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SelectMemoryBank_Lcom_talvavel_rfid_RFIDMemoryBank_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1630,8 +1630,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1647,8 +1647,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetAllQValue_Lcom_talvavel_rfid_AllQValue_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1664,8 +1664,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetAllRFLink_Lcom_talvavel_rfid_AllRFLink_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1700,8 +1700,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1717,8 +1717,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1749,8 +1749,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1781,8 +1781,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1798,8 +1798,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1815,8 +1815,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1832,8 +1832,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1849,8 +1849,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1881,8 +1881,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetQValue_Lcom_talvavel_rfid_QValue_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetQValue_Lcom_talvavel_rfid_QValue_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1898,8 +1898,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1953,8 +1953,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetRFLink_Lcom_talvavel_rfid_RFLink_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetRFLink_Lcom_talvavel_rfid_RFLink_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1970,8 +1970,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1987,8 +1987,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetScanMode_Lcom_talvavel_rfid_ScanMode_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetScanMode_Lcom_talvavel_rfid_ScanMode_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -2004,8 +2004,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetSwitchMode_Lcom_talvavel_rfid_SwitchMode_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -2030,8 +2030,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetSwitchModeByCounts_Ljava_util_List_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetSwitchModeByCounts_Ljava_util_List_, __args);
+				return __ret;
 			} finally {
 				// Releasing the list reference in finally keeps it from outliving the call, even
 				// when the service throws.
@@ -2099,8 +2099,8 @@ namespace Com.Talvavel.Rfidbaseclass {
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				var __rm = JNIEnv.CallIntMethod (Handle, id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_, __args);
-				return __rm;
+				var __ret = JNIEnv.CallIntMethod (Handle, id_SetWorkMode_Lcom_talvavel_rfid_WorkMode_, __args);
+				return __ret;
 			} finally {
 				GC.KeepAlive (p0);
 			}
