@@ -381,9 +381,9 @@ namespace Com.Talvavel.Rfidapi
                 // As with the other bound methods, the nonvirtual path keeps base calls from a
                 // managed override from re-entering that override.
                 if (GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_RFIDDirectStartInventoryRound_Lcom_talvavel_rfid_InventoryType_I, __args);
+                    __ret = JNIEnv.CallIntMethod (Handle, id_RFIDDirectStartInventoryRound_Lcom_talvavel_rfid_InventoryType_I, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "RFIDDirectStartInventoryRound", "(Lcom/talvavel/rfid/InventoryType;I)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "RFIDDirectStartInventoryRound", "(Lcom/talvavel/rfid/InventoryType;I)I"), __args);
                 return __ret;
             } finally {
                 // This keeps type's wrapper and handle alive until the Java call finishes.

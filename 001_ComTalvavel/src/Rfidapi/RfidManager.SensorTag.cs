@@ -23,10 +23,10 @@ namespace Com.Talvavel.Rfidapi
 				// implementation. A virtual call would dispatch back into the managed override
 				// through n_EnableDeviceTrigger_Z and recurse. This branch looks up its method ID
 				// on every call and does not cache it.
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_EnableDeviceTrigger_Z, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_EnableDeviceTrigger_Z, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "EnableDeviceTrigger", "(Z)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "EnableDeviceTrigger", "(Z)I"), __args);
 			} finally {
 			}
 		}
@@ -69,10 +69,10 @@ namespace Com.Talvavel.Rfidapi
 				__args [2] = new JValue (ReadLen);
 				__args [3] = new JValue (start);
 				__args [4] = new JValue (retry);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160DirectReadDataByEPC_arrayBIIII, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160DirectReadDataByEPC_arrayBIIII, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadDataByEPC", "([BIIII)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadDataByEPC", "([BIIII)I"), __args);
 			} finally {
 // The copy-back must come before DeleteLocalRef, because the handle is no longer valid once it is
 // deleted. Being in finally, it also runs when the Java call throws, so changes the Java side made
@@ -125,10 +125,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 				__args [2] = new JValue (retry);
 				// The same subclass check as in EnableDeviceTrigger applies here, to avoid
 				// recursing into a managed override.
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160DirectReadRealTimeLoggerStatusByEPC_arrayBII, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160DirectReadRealTimeLoggerStatusByEPC_arrayBII, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeLoggerStatusByEPC", "([BII)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeLoggerStatusByEPC", "([BII)I"), __args);
 			} finally {
 if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (native_epc); }
 				global::System.GC.KeepAlive (epc);
@@ -170,10 +170,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 				__args [0] = new JValue (native_epc);
 				__args [1] = new JValue (start);
 				__args [2] = new JValue (retry);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160DirectReadRealTimeTemperatureByEPC_arrayBII, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160DirectReadRealTimeTemperatureByEPC_arrayBII, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeTemperatureByEPC", "([BII)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeTemperatureByEPC", "([BII)I"), __args);
 			} finally {
 if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (native_epc); }
 				global::System.GC.KeepAlive (epc);
@@ -212,10 +212,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 				__args [0] = new JValue (native_epc);
 				__args [1] = new JValue (start);
 				__args [2] = new JValue (retry);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160DirectReadRealTimeVoltageByEPC_arrayBII, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160DirectReadRealTimeVoltageByEPC_arrayBII, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeVoltageByEPC", "([BII)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeVoltageByEPC", "([BII)I"), __args);
 			} finally {
 if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (native_epc); }
 				global::System.GC.KeepAlive (epc);
@@ -257,10 +257,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 				__args [2] = new JValue (ReadCount);
 				__args [3] = new JValue (start);
 				__args [4] = new JValue (retry);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160DirectReadTemperatureByEPC_arrayBIIII, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160DirectReadTemperatureByEPC_arrayBIIII, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadTemperatureByEPC", "([BIIII)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadTemperatureByEPC", "([BIIII)I"), __args);
 			} finally {
 if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (native_epc); }
 				global::System.GC.KeepAlive (epc);
@@ -309,10 +309,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 				__args [2] = new JValue (start);
 				__args [3] = new JValue (retry);
 				__args [4] = new JValue (native_data);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160DirectWriteDataByEPC_arrayBIIIarrayB, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160DirectWriteDataByEPC_arrayBIIIarrayB, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectWriteDataByEPC", "([BIII[B)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectWriteDataByEPC", "([BIII[B)I"), __args);
 			} finally {
 // Each array is copied back and released on its own, so a null data still lets epc be restored.
 // data is copied back as well, so anything the Java side writes into it becomes visible to the
@@ -361,10 +361,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (retry);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160EPCInitialization_I, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160EPCInitialization_I, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160EPCInitialization", "(I)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160EPCInitialization", "(I)I"), __args);
 			} finally {
 			}
 		}
@@ -399,10 +399,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_epc);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160GetLogDataByEPC_arrayB, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160GetLogDataByEPC_arrayB, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160GetLogDataByEPC", "([B)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160GetLogDataByEPC", "([B)I"), __args);
 			} finally {
 if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (native_epc); }
 				global::System.GC.KeepAlive (epc);
@@ -445,10 +445,10 @@ if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (na
 				__args [1] = new JValue (LEDPower);
 				__args [2] = new JValue (start);
 				__args [3] = new JValue (retry);
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_FM13DT160LEDcCtrlByEPC_arrayBZII, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_FM13DT160LEDcCtrlByEPC_arrayBZII, __args);
 				else
-					return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160LEDcCtrlByEPC", "([BZII)I"), __args);
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160LEDcCtrlByEPC", "([BZII)I"), __args);
 			} finally {
 if (epc != null) { JNIEnv.CopyArray (native_epc, epc); JNIEnv.DeleteLocalRef (native_epc); }
 				global::System.GC.KeepAlive (epc);

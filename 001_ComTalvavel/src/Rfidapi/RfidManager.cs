@@ -310,7 +310,7 @@ namespace Com.Talvavel.Rfidapi {
 					__args [7] = new JValue (epcLength);
 					__args [8] = new JValue (tidLength);
 					__args [9] = new JValue (readLength);
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnData_IIDLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_III, __args);
+					JNIEnv.CallVoidMethod (Handle, id_OnData_IIDLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_III, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_pc);
 					JNIEnv.DeleteLocalRef (native_epc);

@@ -48,7 +48,7 @@ namespace Com.Talvavel.Rfidapi {
 				// When the instance is exactly the bound type, a normal virtual JNI call is used.
 				// A managed subclass instead calls the Java base implementation nonvirtually,
 				// because a virtual call would dispatch back to the subclass override and recurse.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod (Handle, id_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetIncludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
@@ -112,7 +112,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (channel);
 				int __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod (Handle, id_GetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetJapanChannel", "(Lcom/talvavel/rfid/JapanChannel;)I"), __args);
@@ -155,7 +155,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (temperature);
 				int __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod (Handle, id_GetModuleTemperature_Lcom_talvavel_rfid_ModuleTemperature_, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetModuleTemperature", "(Lcom/talvavel/rfid/ModuleTemperature;)I"), __args);
@@ -198,7 +198,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (settings);
 				int __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod (Handle, id_GetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I"), __args);
@@ -240,7 +240,7 @@ namespace Com.Talvavel.Rfidapi {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (encoding);
 				int __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod (Handle, id_GetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I"), __args);
@@ -280,7 +280,7 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				// No arguments are passed, so no KeepAlive is needed and the finally block is
 				// empty.
-				if (((object) this).GetType () == ThresholdType) {
+				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod  (Handle, id_Intent_RfidService_Connected);
 				} else {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Intent_RfidService_Connected", "()V"));
@@ -315,7 +315,7 @@ namespace Com.Talvavel.Rfidapi {
 			if (id_KeepDeviceAlive == IntPtr.Zero)
 				id_KeepDeviceAlive = JNIEnv.GetMethodID (class_ref, "KeepDeviceAlive", "()V");
 			try {
-				if (((object) this).GetType () == ThresholdType) {
+				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod  (Handle, id_KeepDeviceAlive);
 				} else {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "KeepDeviceAlive", "()V"));
@@ -354,7 +354,7 @@ namespace Com.Talvavel.Rfidapi {
 			try {
 				// The int result from Java is returned directly, with no interpretation in this
 				// wrapper.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_LoadFactoryDefaultSettings);
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "LoadFactoryDefaultSettings", "()I"));
@@ -389,7 +389,7 @@ namespace Com.Talvavel.Rfidapi {
 			if (id_LoadUserSettings == IntPtr.Zero)
 				id_LoadUserSettings = JNIEnv.GetMethodID (class_ref, "LoadUserSettings", "()I");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_LoadUserSettings);
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "LoadUserSettings", "()I"));
@@ -466,7 +466,7 @@ namespace Com.Talvavel.Rfidapi {
 				// Same dispatch rule as the other bindings. A virtual call is made only when the
 				// runtime type is the bound type itself, and subclasses use a nonvirtual call so
 				// the call does not loop back into a managed override.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallObjectMethod  (Handle, id_RFIDDirectAuthenticateTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_AuthenticateSenRep_Lcom_talvavel_rfid_AuthenticateIncRepLen_arrayBI, __args), JniHandleOwnership.TransferLocalRef)!;
 				else
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceResponse> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "RFIDDirectAuthenticateTag", "([BLcom/talvavel/rfid/RFIDMemoryBank;I[BLcom/talvavel/rfid/AuthenticateSenRep;Lcom/talvavel/rfid/AuthenticateIncRepLen;[BI)Lcom/talvavel/rfid/DeviceResponse;"), __args), JniHandleOwnership.TransferLocalRef)!;

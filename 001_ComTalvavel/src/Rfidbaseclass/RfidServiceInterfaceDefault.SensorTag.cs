@@ -22,7 +22,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					// ThresholdClass, so the Java base implementation runs rather than dispatching
 					// back through the subclass's Java peer into its own override. The nonvirtual
 					// method ID is looked up again on every call and is not cached.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_ClearFilterDuplicate);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ClearFilterDuplicate", "()I"));
@@ -66,7 +66,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					id_DetectRfidReady = JNIEnv.GetMethodID (class_ref, "DetectRfidReady", "()Z");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallBooleanMethod (Handle, id_DetectRfidReady);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "DetectRfidReady", "()Z"));
@@ -97,7 +97,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					id_DeviceTriggerStatus = JNIEnv.GetMethodID (class_ref, "DeviceTriggerStatus", "()I");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_DeviceTriggerStatus);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "DeviceTriggerStatus", "()I"));
@@ -133,7 +133,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					// One slot for the single boolean argument, matching "(Z)I".
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_EnableDeviceTrigger_Z, __args);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "EnableDeviceTrigger", "(Z)I"), __args);
@@ -190,7 +190,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					// The result is held in __ret so that the finally block copies epc back after
 					// the Java call and before the value reaches the caller.
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadDataByEPC_arrayBIIII, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadDataByEPC", "([BIIII)I"), __args);
@@ -247,7 +247,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					__args [1] = new JValue (start);
 					__args [2] = new JValue (retry);
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeLoggerStatusByEPC_arrayBII, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeLoggerStatusByEPC", "([BII)I"), __args);
@@ -293,7 +293,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					__args [1] = new JValue (start);
 					__args [2] = new JValue (retry);
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeTemperatureByEPC_arrayBII, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeTemperatureByEPC", "([BII)I"), __args);
@@ -339,7 +339,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					__args [1] = new JValue (start);
 					__args [2] = new JValue (retry);
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadRealTimeVoltageByEPC_arrayBII, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadRealTimeVoltageByEPC", "([BII)I"), __args);
@@ -391,7 +391,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					__args [3] = new JValue (start);
 					__args [4] = new JValue (retry);
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectReadTemperatureByEPC_arrayBIIII, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectReadTemperatureByEPC", "([BIIII)I"), __args);
@@ -452,7 +452,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					// The second array goes last, matching the trailing "[B" in the signature.
 					__args [4] = new JValue (native_data);
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160DirectWriteDataByEPC_arrayBIIIarrayB, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160DirectWriteDataByEPC", "([BIII[B)I"), __args);
@@ -502,7 +502,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (retry);
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_FM13DT160EPCInitialization_I, __args);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160EPCInitialization", "(I)I"), __args);
@@ -543,7 +543,7 @@ namespace Com.Talvavel.Rfidbaseclass
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_epc);
 					int __ret;
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						__ret = JNIEnv.CallIntMethod (Handle, id_FM13DT160GetLogDataByEPC_arrayB, __args);
 					else
 						__ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "FM13DT160GetLogDataByEPC", "([B)I"), __args);

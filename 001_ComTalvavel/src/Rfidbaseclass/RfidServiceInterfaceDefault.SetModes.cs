@@ -31,10 +31,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 // into the managed override. If that override calls base, it would loop forever. A
                 // nonvirtual call on ThresholdClass fixes dispatch to this class's Java method.
                 // The method ID in that branch is looked up on every call and never cached.
-                if (((object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetFilterDuplicate_I, __args);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_SetFilterDuplicate_I, __args);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetFilterDuplicate", "(I)I"), __args);
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetFilterDuplicate", "(I)I"), __args);
             } finally {
             }
         }
@@ -90,10 +90,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 // reference to the wrapper.
                 __args [0] = new JValue (settings);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetGen2_Lcom_talvavel_rfid_Gen2Settings_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I"), __args);
                 // This keeps the settings wrapper reachable until the Java call returns. Without
                 // it, the GC could collect the wrapper once its handle is copied into __args, and
                 // its finalizer could release the Java object while Java is still using it.
@@ -140,10 +140,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (epcfilter);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetIncludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetIncludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I"), __args);
                 // This holds the filter wrapper alive across the Java call, for the same reason as
                 // in SetGen2.
                 GC.KeepAlive (epcfilter);
@@ -188,10 +188,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (channel);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetJapanChannel", "(Lcom/talvavel/rfid/JapanChannel;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetJapanChannel", "(Lcom/talvavel/rfid/JapanChannel;)I"), __args);
                 // The channel wrapper must outlive the Java call, because only its handle was
                 // placed in __args.
                 GC.KeepAlive (channel);
@@ -236,10 +236,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (settings);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetNotification_Lcom_talvavel_rfid_NotificationParams_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetNotification", "(Lcom/talvavel/rfid/NotificationParams;)I"), __args);
                 // This keeps the NotificationParams wrapper alive until Java has returned.
                 GC.KeepAlive (settings);
                 return __ret;
@@ -283,10 +283,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (mode);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetPowerMode_Lcom_talvavel_rfid_PowerMode_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetPowerMode", "(Lcom/talvavel/rfid/PowerMode;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetPowerMode", "(Lcom/talvavel/rfid/PowerMode;)I"), __args);
                 // This holds the PowerMode wrapper past the Java call so that its handle stays
                 // valid.
                 GC.KeepAlive (mode);
@@ -329,10 +329,10 @@ namespace Com.Talvavel.Rfidbaseclass
 
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (pt);
-                if (((object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetProtectTemperature_I, __args);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_SetProtectTemperature_I, __args);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetProtectTemperature", "(I)I"), __args);
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetProtectTemperature", "(I)I"), __args);
             } finally {
             }
         }
@@ -373,10 +373,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (value);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetQValue_Lcom_talvavel_rfid_QValue_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetQValue_Lcom_talvavel_rfid_QValue_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetQValue", "(Lcom/talvavel/rfid/QValue;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetQValue", "(Lcom/talvavel/rfid/QValue;)I"), __args);
                 // This keeps the QValue wrapper alive across the Java call.
                 GC.KeepAlive (value);
                 return __ret;
@@ -420,10 +420,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (mode);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDMode", "(Lcom/talvavel/rfid/RFIDMode;)I"), __args);
                 // The RFIDMode wrapper must stay reachable until the Java call has returned.
                 GC.KeepAlive (mode);
                 return __ret;
@@ -461,10 +461,10 @@ namespace Com.Talvavel.Rfidbaseclass
 
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (Status);
-                if (((object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRFIDSwitchStatus_Z, __args);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_SetRFIDSwitchStatus_Z, __args);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDSwitchStatus", "(Z)I"), __args);
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDSwitchStatus", "(Z)I"), __args);
             } finally {
             }
         }
@@ -504,10 +504,10 @@ namespace Com.Talvavel.Rfidbaseclass
 
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (Status);
-                if (((object) this).GetType () == ThresholdType)
-                    return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRFIDSwitchStatus_EX_I, __args);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod (Handle, id_SetRFIDSwitchStatus_EX_I, __args);
                 else
-                    return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDSwitchStatus_EX", "(I)I"), __args);
+                    return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFIDSwitchStatus_EX", "(I)I"), __args);
             } finally {
             }
         }
@@ -548,10 +548,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (link);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRFLink_Lcom_talvavel_rfid_RFLink_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetRFLink_Lcom_talvavel_rfid_RFLink_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRFLink", "(Lcom/talvavel/rfid/RFLink;)I"), __args);
                 // This keeps the RFLink wrapper alive until Java has returned.
                 GC.KeepAlive (link);
                 return __ret;
@@ -595,10 +595,10 @@ namespace Com.Talvavel.Rfidbaseclass
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (encoding);
                 int __ret;
-                if (((object) this).GetType () == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
+                if (GetType () == ThresholdType)
+                    __ret = JNIEnv.CallIntMethod (Handle, id_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_, __args);
                 else
-                    __ret = JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I"), __args);
+                    __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetRecognizedEPCEncoding", "(Lcom/talvavel/rfid/EPCEncodingScheme;)I"), __args);
                 // The encoding wrapper must outlive the Java call, because only its handle was
                 // placed in __args.
                 GC.KeepAlive (encoding);

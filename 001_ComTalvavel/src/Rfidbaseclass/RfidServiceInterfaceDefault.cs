@@ -227,7 +227,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetBaudRate == IntPtr.Zero)
 					id_GetBaudRate = JNIEnv.GetMethodID (class_ref, "GetBaudRate", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetBaudRate);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetBaudRate", "()I"));
@@ -260,7 +260,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetConnectionStatus == IntPtr.Zero)
 					id_GetConnectionStatus = JNIEnv.GetMethodID (class_ref, "GetConnectionStatus", "()Z");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallBooleanMethod (Handle, id_GetConnectionStatus);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetConnectionStatus", "()Z"));
@@ -293,7 +293,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetDeviceInfo == IntPtr.Zero)
 					id_GetDeviceInfo = JNIEnv.GetMethodID (class_ref, "GetDeviceInfo", "()Lcom/talvavel/rfid/DeviceInfo;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceInfo> (JNIEnv.CallObjectMethod (Handle, id_GetDeviceInfo), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.DeviceInfo> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetDeviceInfo", "()Lcom/talvavel/rfid/DeviceInfo;")), JniHandleOwnership.TransferLocalRef);
@@ -326,7 +326,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetDevicePowerSavingState == IntPtr.Zero)
 					id_GetDevicePowerSavingState = JNIEnv.GetMethodID (class_ref, "GetDevicePowerSavingState", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetDevicePowerSavingState);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetDevicePowerSavingState", "()I"));
@@ -359,7 +359,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetFilterDuplicate == IntPtr.Zero)
 					id_GetFilterDuplicate = JNIEnv.GetMethodID (class_ref, "GetFilterDuplicate", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetFilterDuplicate);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetFilterDuplicate", "()I"));
@@ -392,7 +392,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetLastError == IntPtr.Zero)
 					id_GetLastError = JNIEnv.GetMethodID (class_ref, "GetLastError", "()Ljava/lang/String;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetLastError), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetLastError", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -425,7 +425,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetModuleUniqueID == IntPtr.Zero)
 					id_GetModuleUniqueID = JNIEnv.GetMethodID (class_ref, "GetModuleUniqueID", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetModuleUniqueID);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetModuleUniqueID", "()I"));
@@ -458,7 +458,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetPowerMode == IntPtr.Zero)
 					id_GetPowerMode = JNIEnv.GetMethodID (class_ref, "GetPowerMode", "()Lcom/talvavel/rfid/PowerMode;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.PowerMode> (JNIEnv.CallObjectMethod (Handle, id_GetPowerMode), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.PowerMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetPowerMode", "()Lcom/talvavel/rfid/PowerMode;")), JniHandleOwnership.TransferLocalRef);
@@ -491,7 +491,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetPowerStatus == IntPtr.Zero)
 					id_GetPowerStatus = JNIEnv.GetMethodID (class_ref, "GetPowerStatus", "()Lcom/talvavel/rfid/PowerStatus;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.PowerStatus> (JNIEnv.CallObjectMethod (Handle, id_GetPowerStatus), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.PowerStatus> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetPowerStatus", "()Lcom/talvavel/rfid/PowerStatus;")), JniHandleOwnership.TransferLocalRef);
@@ -524,7 +524,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetProtectTemperature == IntPtr.Zero)
 					id_GetProtectTemperature = JNIEnv.GetMethodID (class_ref, "GetProtectTemperature", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetProtectTemperature);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetProtectTemperature", "()I"));
@@ -557,7 +557,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetQValue == IntPtr.Zero)
 					id_GetQValue = JNIEnv.GetMethodID (class_ref, "GetQValue", "()Lcom/talvavel/rfid/QValue;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.QValue> (JNIEnv.CallObjectMethod (Handle, id_GetQValue), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.QValue> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetQValue", "()Lcom/talvavel/rfid/QValue;")), JniHandleOwnership.TransferLocalRef);
@@ -590,7 +590,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetRFIDMode == IntPtr.Zero)
 					id_GetRFIDMode = JNIEnv.GetMethodID (class_ref, "GetRFIDMode", "()Lcom/talvavel/rfid/RFIDMode;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMode> (JNIEnv.CallObjectMethod (Handle, id_GetRFIDMode), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetRFIDMode", "()Lcom/talvavel/rfid/RFIDMode;")), JniHandleOwnership.TransferLocalRef);
@@ -623,7 +623,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetRFIDSwitchStatus == IntPtr.Zero)
 					id_GetRFIDSwitchStatus = JNIEnv.GetMethodID (class_ref, "GetRFIDSwitchStatus", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetRFIDSwitchStatus);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetRFIDSwitchStatus", "()I"));
@@ -656,7 +656,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetRFIDSwitchStatus_EX == IntPtr.Zero)
 					id_GetRFIDSwitchStatus_EX = JNIEnv.GetMethodID (class_ref, "GetRFIDSwitchStatus_EX", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetRFIDSwitchStatus_EX);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetRFIDSwitchStatus_EX", "()I"));
@@ -689,7 +689,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetRFLink == IntPtr.Zero)
 					id_GetRFLink = JNIEnv.GetMethodID (class_ref, "GetRFLink", "()Lcom/talvavel/rfid/RFLink;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFLink> (JNIEnv.CallObjectMethod (Handle, id_GetRFLink), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFLink> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetRFLink", "()Lcom/talvavel/rfid/RFLink;")), JniHandleOwnership.TransferLocalRef);
@@ -722,7 +722,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetScanMode == IntPtr.Zero)
 					id_GetScanMode = JNIEnv.GetMethodID (class_ref, "GetScanMode", "()Lcom/talvavel/rfid/ScanMode;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.ScanMode> (JNIEnv.CallObjectMethod (Handle, id_GetScanMode), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.ScanMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetScanMode", "()Lcom/talvavel/rfid/ScanMode;")), JniHandleOwnership.TransferLocalRef);
@@ -755,7 +755,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetSelectedMemoryBank == IntPtr.Zero)
 					id_GetSelectedMemoryBank = JNIEnv.GetMethodID (class_ref, "GetSelectedMemoryBank", "()Lcom/talvavel/rfid/RFIDMemoryBank;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMemoryBank> (JNIEnv.CallObjectMethod (Handle, id_GetSelectedMemoryBank), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.RFIDMemoryBank> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetSelectedMemoryBank", "()Lcom/talvavel/rfid/RFIDMemoryBank;")), JniHandleOwnership.TransferLocalRef);
@@ -788,7 +788,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetServiceVersion == IntPtr.Zero)
 					id_GetServiceVersion = JNIEnv.GetMethodID (class_ref, "GetServiceVersion", "()Ljava/lang/String;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetServiceVersion), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetServiceVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -821,7 +821,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetSwitchMode == IntPtr.Zero)
 					id_GetSwitchMode = JNIEnv.GetMethodID (class_ref, "GetSwitchMode", "()Lcom/talvavel/rfid/SwitchMode;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.SwitchMode> (JNIEnv.CallObjectMethod (Handle, id_GetSwitchMode), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.SwitchMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetSwitchMode", "()Lcom/talvavel/rfid/SwitchMode;")), JniHandleOwnership.TransferLocalRef);
@@ -854,7 +854,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetSwitchModeByCounts == IntPtr.Zero)
 					id_GetSwitchModeByCounts = JNIEnv.GetMethodID (class_ref, "GetSwitchModeByCounts", "()Ljava/util/List;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Android.Runtime.JavaList<global::Com.Talvavel.Rfid.SwitchMode>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_GetSwitchModeByCounts), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Android.Runtime.JavaList<global::Com.Talvavel.Rfid.SwitchMode>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetSwitchModeByCounts", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
@@ -887,7 +887,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetSwitchModeTriggerCounts == IntPtr.Zero)
 					id_GetSwitchModeTriggerCounts = JNIEnv.GetMethodID (class_ref, "GetSwitchModeTriggerCounts", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetSwitchModeTriggerCounts);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetSwitchModeTriggerCounts", "()I"));
@@ -920,7 +920,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetTriggerSwitchMode == IntPtr.Zero)
 					id_GetTriggerSwitchMode = JNIEnv.GetMethodID (class_ref, "GetTriggerSwitchMode", "()Lcom/talvavel/rfid/TriggerSwitchMode;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.TriggerSwitchMode> (JNIEnv.CallObjectMethod (Handle, id_GetTriggerSwitchMode), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.TriggerSwitchMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetTriggerSwitchMode", "()Lcom/talvavel/rfid/TriggerSwitchMode;")), JniHandleOwnership.TransferLocalRef);
@@ -953,7 +953,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetTxPower == IntPtr.Zero)
 					id_GetTxPower = JNIEnv.GetMethodID (class_ref, "GetTxPower", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_GetTxPower);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetTxPower", "()I"));
@@ -986,7 +986,7 @@ namespace Com.Talvavel.Rfidbaseclass {
 				if (id_GetWorkMode == IntPtr.Zero)
 					id_GetWorkMode = JNIEnv.GetMethodID (class_ref, "GetWorkMode", "()Lcom/talvavel/rfid/WorkMode;");
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.WorkMode> (JNIEnv.CallObjectMethod (Handle, id_GetWorkMode), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Rfid.WorkMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetWorkMode", "()Lcom/talvavel/rfid/WorkMode;")), JniHandleOwnership.TransferLocalRef);
