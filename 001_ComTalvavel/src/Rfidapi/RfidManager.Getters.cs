@@ -108,8 +108,8 @@ namespace Com.Talvavel.Rfidapi {
 		public unsafe virtual int FM13DT160StopLoggingByEPC (byte[] epc, int start, int retry)
 		{
 
-			// The method ID is cached on first use. The cache is per signature, so the start/retry
-			// overload does not share it with the start-logging call.
+			// The method ID is cached on first use, in a field of its own, apart from the
+			// start-logging call.
 			if (id_FM13DT160StopLoggingByEPC_arrayBII == IntPtr.Zero)
 				id_FM13DT160StopLoggingByEPC_arrayBII = JNIEnv.GetMethodID (class_ref, "FM13DT160StopLoggingByEPC", "([BII)I");
 			IntPtr native_epc = JNIEnv.NewArray (epc);

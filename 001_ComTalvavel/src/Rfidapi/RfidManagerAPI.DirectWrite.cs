@@ -111,7 +111,7 @@ namespace Com.Talvavel.Rfidapi
 #pragma warning restore 0169
 
         /// <summary>
-        /// The Java signature takes ten arguments: two byte arrays and four ints, interleaved with
+        /// The Java signature takes ten arguments: two byte arrays and three ints, interleaved with
         /// bank and Untraceable* objects. The argument array below must keep exactly this order.
         /// </summary>
         [Register("RFIDDirectUntraceableTag", "([BLcom/talvavel/rfid/RFIDMemoryBank;I[BLcom/talvavel/rfid/UntraceableU;ILcom/talvavel/rfid/UntraceableTID;Lcom/talvavel/rfid/UntraceableUser;Lcom/talvavel/rfid/UntraceableRange;I)Lcom/talvavel/rfid/DeviceResponse;", "GetRFIDDirectUntraceableTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_UntraceableU_ILcom_talvavel_rfid_UntraceableTID_Lcom_talvavel_rfid_UntraceableUser_Lcom_talvavel_rfid_UntraceableRange_IHandler")]

@@ -37,8 +37,8 @@ namespace Com.Talvavel.Rfidapi {
 #pragma warning disable 0169
 		/// <summary>
 		/// This connector is named in the Register attribute of SetIncludedEPCFilter and is reached
-		/// only by reflection. Warning 0169 is suppressed for that reason. The delegate is built
-		/// once and kept in cb_ so that later registrations reuse it.
+		/// only by reflection. The delegate is built once and kept in cb_ so that later
+		/// registrations reuse it.
 		/// </summary>
 		static Delegate GetSetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler () => cb_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ ?? (cb_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_));
 #pragma warning restore 0169

@@ -6,7 +6,7 @@ namespace Com.Talvavel.Rfidbaseclass
 	public partial class RfidServiceInterfaceDefault : global::Java.Lang.Object, global::Com.Talvavel.Rfidbaseclass.IRfidServiceInterface
 	{
 
-			// int RfidServiceInterface.ClearFilterDuplicate()
+			// int IRfidServiceInterface.ClearFilterDuplicate()
 			[global::Android.Runtime.Register ("ClearFilterDuplicate", "()I", "GetClearFilterDuplicateHandler")]
 			public virtual unsafe int ClearFilterDuplicate ()
 			{
@@ -30,7 +30,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// boolean RfidServiceInterface.DetectRfidReady()
+			// boolean IRfidServiceInterface.DetectRfidReady()
 #pragma warning disable 0169
 			static Delegate GetDetectRfidReadyHandler ()
 			{
@@ -74,7 +74,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.DeviceTriggerStatus()
+			// int IRfidServiceInterface.DeviceTriggerStatus()
 #pragma warning disable 0169
 			static Delegate GetDeviceTriggerStatusHandler ()
 			{
@@ -105,7 +105,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.EnableDeviceTrigger(boolean value)
+			// int IRfidServiceInterface.EnableDeviceTrigger(boolean value)
 #pragma warning disable 0169
 			static Delegate GetEnableDeviceTrigger_ZHandler ()
 			{
@@ -141,7 +141,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160DirectReadDataByEPC(byte[] epc, int AddressOfData, int ReadLen, int start, int retry)
+			// int IRfidServiceInterface.FM13DT160DirectReadDataByEPC(byte[] epc, int AddressOfData, int ReadLen, int start, int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160DirectReadDataByEPC_arrayBIIIIHandler ()
 			{
@@ -211,7 +211,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160DirectReadRealTimeLoggerStatusByEPC(byte[] epc, int start, int retry)
+			// int IRfidServiceInterface.FM13DT160DirectReadRealTimeLoggerStatusByEPC(byte[] epc, int start, int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160DirectReadRealTimeLoggerStatusByEPC_arrayBIIHandler ()
 			{
@@ -261,7 +261,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160DirectReadRealTimeTemperatureByEPC(byte[] epc, int start, int retry)
+			// int IRfidServiceInterface.FM13DT160DirectReadRealTimeTemperatureByEPC(byte[] epc, int start, int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160DirectReadRealTimeTemperatureByEPC_arrayBIIHandler ()
 			{
@@ -307,7 +307,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160DirectReadRealTimeVoltageByEPC(byte[] epc, int start, int retry)
+			// int IRfidServiceInterface.FM13DT160DirectReadRealTimeVoltageByEPC(byte[] epc, int start, int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160DirectReadRealTimeVoltageByEPC_arrayBIIHandler ()
 			{
@@ -353,7 +353,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160DirectReadTemperatureByEPC(byte[] epc, int AddressOfData, int ReadCount, int start, int retry)
+			// int IRfidServiceInterface.FM13DT160DirectReadTemperatureByEPC(byte[] epc, int AddressOfData, int ReadCount, int start, int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160DirectReadTemperatureByEPC_arrayBIIIIHandler ()
 			{
@@ -405,7 +405,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160DirectWriteDataByEPC(byte[] epc, int AddressOfData, int start, int retry, byte[] data)
+			// int IRfidServiceInterface.FM13DT160DirectWriteDataByEPC(byte[] epc, int AddressOfData, int start, int retry, byte[] data)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160DirectWriteDataByEPC_arrayBIIIarrayBHandler ()
 			{
@@ -474,7 +474,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160EPCInitialization(int retry)
+			// int IRfidServiceInterface.FM13DT160EPCInitialization(int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160EPCInitialization_IHandler ()
 			{
@@ -510,7 +510,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160GetLogDataByEPC(byte[] epc)
+			// int IRfidServiceInterface.FM13DT160GetLogDataByEPC(byte[] epc)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160GetLogDataByEPC_arrayBHandler ()
 			{
@@ -557,7 +557,7 @@ namespace Com.Talvavel.Rfidbaseclass
 				}
 			}
 
-			// int RfidServiceInterface.FM13DT160LEDcCtrlByEPC(byte[] epc, boolean LEDPower, int start, int retry)
+			// int IRfidServiceInterface.FM13DT160LEDcCtrlByEPC(byte[] epc, boolean LEDPower, int start, int retry)
 #pragma warning disable 0169
 			static Delegate GetFM13DT160LEDcCtrlByEPC_arrayBZIIHandler ()
 			{

@@ -72,7 +72,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/Gen2Settings object and returns an int. The
         /// same string appears in both GetMethodID calls below and is encoded in the handler name,
@@ -103,7 +102,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_;
 #pragma warning disable 0169
@@ -126,7 +124,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/RfidEpcFilter and returns an int.
         /// </summary>
@@ -151,7 +148,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel_;
 #pragma warning disable 0169
@@ -174,7 +170,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/JapanChannel and returns an int.
         /// </summary>
@@ -199,7 +194,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetNotification_Lcom_talvavel_rfid_NotificationParams_;
 #pragma warning disable 0169
@@ -222,7 +216,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/NotificationParams and returns an int.
         /// </summary>
@@ -246,7 +239,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetPowerMode_Lcom_talvavel_rfid_PowerMode_;
 #pragma warning disable 0169
@@ -269,7 +261,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/PowerMode and returns an int.
         /// </summary>
@@ -294,7 +285,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetProtectTemperature_I;
 #pragma warning disable 0169
@@ -315,7 +305,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one Java int and returns an int. Whatever value pt holds is passed
         /// on without a range check.
@@ -336,7 +325,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetQValue_Lcom_talvavel_rfid_QValue_;
 #pragma warning disable 0169
@@ -359,7 +347,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/QValue and returns an int.
         /// </summary>
@@ -383,7 +370,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode_;
 #pragma warning disable 0169
@@ -406,7 +392,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/RFIDMode and returns an int.
         /// </summary>
@@ -430,7 +415,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetRFIDSwitchStatus_Z;
 #pragma warning disable 0169
@@ -448,7 +432,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature "(Z)I" means one Java boolean in and an int back.
         /// </summary>
@@ -468,7 +451,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         /// <summary>
         /// SetRFIDSwitchStatus_EX is a separate Java method and not an overload, so its delegate,
@@ -490,7 +472,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes a Java int instead of a boolean. Any int value is forwarded
         /// unchanged.
@@ -511,7 +492,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetRFLink_Lcom_talvavel_rfid_RFLink_;
 #pragma warning disable 0169
@@ -534,7 +514,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/RFLink and returns an int.
         /// </summary>
@@ -558,7 +537,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
         static Delegate cb_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme_;
 #pragma warning disable 0169
@@ -581,7 +559,6 @@ namespace Com.Talvavel.Rfidbaseclass
         }
 #pragma warning restore 0169
 
-#pragma warning disable 0169
         /// <summary>
         /// The signature takes one com/talvavel/rfid/EPCEncodingScheme and returns an int.
         /// </summary>
@@ -606,7 +583,6 @@ namespace Com.Talvavel.Rfidbaseclass
             } finally {
             }
         }
-#pragma warning restore 0169
 
     }
 }
