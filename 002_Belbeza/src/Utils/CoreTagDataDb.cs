@@ -11,12 +11,12 @@ namespace Belbeza.Utils
     public class CoreTagDataDb
     {
         private const int TAG_STATUS_NONE = 0;
-        private const int TAG_STATUS_SENT = 1;
+        public const int TAG_STATUS_FETCHED = 1;
 
-        private const int CORE_STATUS_NOT_QUEUED = 0;
-        private const int CORE_STATUS_QUEUE_NOT_LINED = 1;
-        private const int CORE_STATUS_SENT = 2;
-        private const int CORE_STATUS_CORED = 3;
+        public const int CORE_STATUS_NOT_QUEUED = 0;
+        public const int CORE_STATUS_QUEUE_NOT_LINED = 1;
+        public const int CORE_STATUS_SENT = 2;
+        public const int CORE_STATUS_CORED = 3;
 
         private const int BATCH_TAG_REQUEST_COUNT = 10;
 
@@ -58,7 +58,7 @@ namespace Belbeza.Utils
             // Saving bale data also marks the tag as fetched, which removes it from
             // getNotFetchedTagCodeList.
             TagDatabase.dbConnection.Execute("update CoreTagData set Status=?,JsonData=? where Id=?",
-                TAG_STATUS_SENT,
+                TAG_STATUS_FETCHED,
                 jsonData,
                 id);
         }

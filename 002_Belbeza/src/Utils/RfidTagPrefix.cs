@@ -44,7 +44,7 @@ namespace Belbeza.Utils
             var defaultCode = Preferences.Default.Get<string>("defaultTagPrefixCode", "");
             defaultRfidTagPrefix = null;
 
-            RfidTagPrefix? tempDenamic = null;
+            RfidTagPrefix? serverDefaultPrefix = null;
 
             rfidPrefixList = new List<RfidTagPrefix>();
             int count = prefixes.Count;
@@ -72,7 +72,7 @@ namespace Belbeza.Utils
                         if (isDefault)
                         {
                             // Later flagged entries overwrite earlier ones, so the last one wins.
-                            tempDenamic = prefix;
+                            serverDefaultPrefix = prefix;
                         }
                     }
                 }
@@ -81,7 +81,7 @@ namespace Belbeza.Utils
             //  add default prefix if app default prefix is not in the return list
             if (defaultRfidTagPrefix == null)
             {
-                defaultRfidTagPrefix = tempDenamic;
+                defaultRfidTagPrefix = serverDefaultPrefix;
             }
             rfidPrefixList.ForEach(p => p.IsDefault = p == defaultRfidTagPrefix);
 

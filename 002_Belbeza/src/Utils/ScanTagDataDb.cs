@@ -8,7 +8,7 @@ namespace Belbeza.Utils
     public class ScanTagDataDb
     {
         private const int TAG_STATUS_NONE = 0;
-        private const int TAG_STATUS_FETCHED = 1;
+        public const int TAG_STATUS_FETCHED = 1;
 
         private const int BATCH_TAG_REQUEST_COUNT = 10;
 

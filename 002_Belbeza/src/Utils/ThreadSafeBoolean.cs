@@ -14,7 +14,7 @@ namespace Belbeza.Utils
             return value;
         }
 
-        public void SetTrue(bool value)
+        public void Set(bool value)
         {
             this.value = value;
         }

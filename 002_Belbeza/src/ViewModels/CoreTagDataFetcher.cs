@@ -52,7 +52,7 @@ namespace Belbeza.ViewModels
                         // Cleared before the send, whatever its reply, so a queue made during the
                         // send sets it again for the next pass. Tags the server did not echo back
                         // are sent again only after the next queueTagList sets the flag.
-                        viewModel.needQueueTagsToServer.SetTrue(false);
+                        viewModel.needQueueTagsToServer.Set(false);
                         sendQueuedTagsToServer();
                     }
 
@@ -98,8 +98,8 @@ namespace Belbeza.ViewModels
             {
                 // Rows are matched by queue order, not by id. If two queued tags shared an order,
                 // only the first in the list would match.
-                int queueOrderFromSever = (int)((resList[i] as JObject)["sequence"]);
-                CoreTagData tagData = findTagDataByQueueOrder(queuedTagList, queueOrderFromSever);
+                int queueOrderFromServer = (int)((resList[i] as JObject)["sequence"]);
+                CoreTagData tagData = findTagDataByQueueOrder(queuedTagList, queueOrderFromServer);
                 if(null != tagData)
                 {
                     viewModel.updateTagDataCoreStatusToSent(tagData.Id);
@@ -131,8 +131,8 @@ namespace Belbeza.ViewModels
             for (int i = 0; i < resList.Count; i++)
             {
                 var tagData = resList[i] as JObject;
-                int queueOrderFromSever = (int)tagData["sequence"];
-                CoreTagData coreTagData = findTagDataByQueueOrder(sentTagList, queueOrderFromSever);
+                int queueOrderFromServer = (int)tagData["sequence"];
+                CoreTagData coreTagData = findTagDataByQueueOrder(sentTagList, queueOrderFromServer);
                 if (null != coreTagData)
                 {
                     DateTime timestamp = Tools.toDateTime((string)tagData["timestamp"], "yyyy-MM-ddTHH:mm:ss");
@@ -213,7 +213,7 @@ namespace Belbeza.ViewModels
                         if(null != tagData)
                         {
                             tagData.readBaleDataFromJson(node);
-                            tagData.Status = 1; // data fetched
+                            tagData.Status = CoreTagDataDb.TAG_STATUS_FETCHED;
 
                             CoreTagDataDb.updateBaleData(id, tagData.JsonData);
                             resultData[id] = tagData;
@@ -223,11 +223,11 @@ namespace Belbeza.ViewModels
 
                 // Requested tags with no usable row get status 2. This only happens when the reply
                 // is an array; any other reply leaves every tag for the next pass.
-                foreach (int tagId in notFetchedTagList.Values)
+                foreach (int id in notFetchedTagList.Values)
                 {
-                    if (!resultData.ContainsKey(tagId))
+                    if (!resultData.ContainsKey(id))
                     {
-                        CoreTagDataDb.updateStatus(tagId, 2); // error: data not available
+                        CoreTagDataDb.updateStatus(id, 2); // error: data not available
                     }
                 }
             }

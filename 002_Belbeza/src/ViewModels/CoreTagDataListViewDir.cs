@@ -5,6 +5,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 
 using Belbeza.Models;
+using Belbeza.Utils;
 using Belbeza.Views;
 
 
@@ -187,7 +188,7 @@ namespace Belbeza.ViewModels
             lastSelectedTagData.IsSelected = true;
 
             // Only cored tags (CoreStatus 3) open the details page; other tags are just selected.
-            if (3 == tag.CoreStatus)
+            if (CoreTagDataDb.CORE_STATUS_CORED == tag.CoreStatus)
             {
                 await CoreTagPage.me.Navigation.PushModalAsync(
                     new CoreTagDetailsPage(tag));

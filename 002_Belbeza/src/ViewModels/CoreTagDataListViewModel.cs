@@ -175,22 +175,22 @@ namespace Belbeza.ViewModels
             {
                 foreach (CoreTagData tagData in tagDataList)
                 {
-                    if(0 == tagData.CoreStatus)
+                    if(CoreTagDataDb.CORE_STATUS_NOT_QUEUED == tagData.CoreStatus)
                     {
                         tagData.QueueTime = queueTime;
-                        tagData.CoreStatus = 1;
+                        tagData.CoreStatus = CoreTagDataDb.CORE_STATUS_QUEUE_NOT_LINED;
                     }
                 }
             }
 
             // The fetcher picks this up on its next pass, within about 3 seconds.
-            needQueueTagsToServer.SetTrue(true);
+            needQueueTagsToServer.Set(true);
         }
 
         public bool deleteTag(CoreTagData tagData)
         {
             // Cored tags cannot be deleted; the caller gets false.
-            if(3 == tagData.CoreStatus)
+            if(CoreTagDataDb.CORE_STATUS_CORED == tagData.CoreStatus)
             {
                 return false;
             }
@@ -353,7 +353,7 @@ namespace Belbeza.ViewModels
                 CoreTagData tagData = tagDataList[index];
                 // Only scanned or queued tags become sent, so a late reply never moves a tag
                 // backwards.
-                if (1 == tagData.CoreStatus || 0 == tagData.CoreStatus)
+                if (CoreTagDataDb.CORE_STATUS_QUEUE_NOT_LINED == tagData.CoreStatus || CoreTagDataDb.CORE_STATUS_NOT_QUEUED == tagData.CoreStatus)
                 {
                     // Sent time is device local time, while cored time comes from the server.
                     DateTime sentTime = DateTime.Now;
@@ -363,7 +363,7 @@ namespace Belbeza.ViewModels
                         sentTime);
 
                     tagData.SentTime = sentTime;
-                    tagData.CoreStatus = 2;
+                    tagData.CoreStatus = CoreTagDataDb.CORE_STATUS_SENT;
                 }
             }
         }
@@ -380,12 +380,12 @@ namespace Belbeza.ViewModels
 
                 CoreTagData tagData = tagDataList[index];
                 // Already-cored tags keep their first core time.
-                if (3 != tagData.CoreStatus)
+                if (CoreTagDataDb.CORE_STATUS_CORED != tagData.CoreStatus)
                 {
                     CoreTagDataDb.updateCoreStatusToCored(id, time);
 
                     tagData.CoreTime = time;
-                    tagData.CoreStatus = 3; // core is ok now
+                    tagData.CoreStatus = CoreTagDataDb.CORE_STATUS_CORED;
                 }
             }
         }
@@ -424,7 +424,7 @@ namespace Belbeza.ViewModels
         {
             foreach (CoreTagData tag in tagDataList)
             {
-                if (tag.ScanCode.Equals(scanCode) && 3 != tag.CoreStatus)
+                if (tag.ScanCode.Equals(scanCode) && CoreTagDataDb.CORE_STATUS_CORED != tag.CoreStatus)
                 {
                     return tag;
                 }
@@ -455,13 +455,13 @@ namespace Belbeza.ViewModels
         private void addDbTagListToUiTagList(
             ObservableCollection<CoreTagData> uiTagList,
             List<CoreTagData> dbTagList, 
-            bool asending)
+            bool ascending)
         {
             int count = dbTagList.Count;
             for (int i = 0; i < count; i++)
             {
                 // When not ascending, the database list is added back to front.
-                var tag = asending ? dbTagList[i] : dbTagList[count - 1 - i];
+                var tag = ascending ? dbTagList[i] : dbTagList[count - 1 - i];
                 tag.RfidTagRssi = findRfidRssiOfTagDataById(tag.Id);
                 uiTagList.Add(tag);
             }
@@ -493,7 +493,7 @@ namespace Belbeza.ViewModels
             int indexAfterMinimumCoreTags = indexTopVisibleItem + CoreTagFilterPage.minimumCoreTags;
             // Trims when the row minimumCoreTags below the top visible row is not cored. In that
             // case the view is already past the cored section.
-            if (indexAfterMinimumCoreTags < TagDataList.Count && 3 != TagDataList[indexAfterMinimumCoreTags].CoreStatus)
+            if (indexAfterMinimumCoreTags < TagDataList.Count && CoreTagDataDb.CORE_STATUS_CORED != TagDataList[indexAfterMinimumCoreTags].CoreStatus)
             {
                 return totalRemove;
             }

@@ -13,7 +13,6 @@ using Belbeza.Models;
 using Belbeza.Utils;
 using Belbeza.Repositories;
 using Belbeza.Views;
-using System.Runtime.ConstrainedExecution;
 
 namespace Belbeza.ViewModels
 {
@@ -107,7 +106,7 @@ namespace Belbeza.ViewModels
                     if (null != tagData)
                     {
                         tagData.readBaleDataFromJson(node);
-                        tagData.Status = 1; // data fetched
+                        tagData.Status = ScanTagDataDb.TAG_STATUS_FETCHED;
                         // Keyed by the stored ScanCode, which must equal the requested string.
                         // Otherwise the loop below marks the tag status 2 even though its data was
                         // just stored. A code the reply repeats keeps its last entry.

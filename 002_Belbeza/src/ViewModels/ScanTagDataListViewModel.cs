@@ -164,7 +164,7 @@ namespace Belbeza.ViewModels
                 foreach (ScanTagData tag in scanTagDataList)
                 {
                     matchedTagDataList.Add(tag);
-                    if (tag.Status == 1) countValid++;
+                    if (tag.Status == ScanTagDataDb.TAG_STATUS_FETCHED) countValid++;
                     count++;
                 }
 
@@ -190,7 +190,7 @@ namespace Belbeza.ViewModels
                     var index = findIndexOfTagDataByScanCode(tag.ScanCode);
                     if (index >= 0)
                     {
-                        ScanTagData tagData = (ScanTagData)tagDataList[index];
+                        ScanTagData tagData = tagDataList[index];
                         tag.RfidTagRssi = tagData.RfidTagRssi;
                         // Assigning by index makes the collection raise a Replace change for this
                         // entry.

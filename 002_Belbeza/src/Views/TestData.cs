@@ -22,10 +22,10 @@ namespace Belbeza.Views
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        public TestData(string c, string n)
+        public TestData(string code, string name)
         {
-            this.Code = c;
-            this.Name = n;
+            this.Code = code;
+            this.Name = name;
             IconWidth = 0;
         }
 
